@@ -1,0 +1,434 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
+using VXNFramework.Async;
+
+namespace Penelope
+{
+    public partial class PenelopeForm : KryptonForm
+    {
+        private void UpdateThumbnailColumn(object sender, EventArgs e)
+        {
+            // Column 1 holds the thumbnails.
+            this.FileGrid.Columns[1].Visible = Config.Instance.ShowThumbnail;
+        }
+
+        private void HideMenuOnDeactivate(object sender, EventArgs e)
+        {
+            // Hides the menu only when it is showing.
+            if (this.slideMenu.VisibleMenu)
+            {
+                this.slideMenu.HideMenu2();
+            }
+        }
+
+        private void SaveWindowBounds(object sender, FormClosedEventArgs e)
+        {
+            Config.Instance.WindowsPositionX = this.Location.X;
+            Config.Instance.WindowsPositionY = this.Location.Y;
+
+            Config.Instance.WindowsSizeWidth = this.Width;
+            Config.Instance.WindowsSizeHeight = this.Height;
+
+            this.SaveSettings();
+            // Runs after SaveSettings, so the bounds are stored before the temp-file cleanup
+            // starts.
+            this.StartWorkerThread();
+        }
+
+        private void StartWorkerThread()
+        {
+            // The delegate is built once and reused on later calls; each call still starts a new
+            // thread.
+            if (this.workerThreadStart == null)
+                this.workerThreadStart = new ThreadStart(this.ClearTempFiles);
+            Thread thread = new Thread(this.workerThreadStart);
+            // A foreground thread keeps the process alive after the form closes, until
+            // ClearTempFiles returns.
+            thread.IsBackground = false;
+            thread.Start();
+        }
+
+        private void HandleFileDrop(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                this.ProcessDroppedPaths(files);
+            }
+        }
+
+        private void SetDragEffect(object sender, DragEventArgs e)
+        {
+            // The Move effect is offered for any dragged data. HandleFileDrop then accepts only
+            // file lists.
+            e.Effect = DragDropEffects.Move;
+        }
+
+        private void DragFormFromHeader(object sender, MouseEventArgs e)
+        {
+            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            {
+                // The clicked control holds mouse capture after the button press. Release it first
+                // so the window manager can run the move loop.
+                ReleaseCapture();
+                // 0x00A1 is WM_NCLBUTTONDOWN and 0x0002 is HTCAPTION. Windows treats the press as
+                // a click on a title bar, so the borderless form moves with the mouse.
+                SendMessage(base.Handle, 0x00A1, 0x0002, 0);
+            }
+        }
+
+        private int GetRowIndex()
+        {
+            return this.scrollStep;
+        }
+
+        private void SetRowIndex(int value)
+        {
+            this.scrollStep = value;
+        }
+
+        private void LoadSelectedImage(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                string extension;
+                int width;
+                int height;
+
+                ImageLoader loader = new ImageLoader();
+                loader.Form = this;
+
+                // A negative row index is a header click and has no file behind it.
+                if (e.RowIndex < 0)
+                    return;
+
+                loader.FilePath = (string)FileGrid.Rows[e.RowIndex].Cells[PenelopeForm.PrimaryColumnIndex].Value;
+                extension = System.IO.Path.GetExtension(loader.FilePath).ToUpper();
+                width = (int)FileGrid.Rows[e.RowIndex].Cells[PenelopeForm.RowColumnIndex].Value;
+                height = (int)FileGrid.Rows[e.RowIndex].Cells[PenelopeForm.ColumnColumnIndex].Value;
+
+                // A row with both sizes at zero is not previewed.
+                if (width == 0 && height == 0)
+                    return;
+
+                // For these extensions the preview loads the file from the relative-path column
+                // instead.
+                if (this.MatchesStartupMode(extension))
+                {
+                    loader.FilePath = (string)FileGrid.Rows[e.RowIndex].Cells[PenelopeForm.RelativePathColumnIndex].Value;
+                }
+
+                if (File.Exists(loader.FilePath) == false)
+                    return;
+
+                // The row index is stored and processing is disabled before the slide starts,
+                // while the image still loads.
+                this.SetRowIndex(e.RowIndex);
+                this.ProcessButton.EnabledButton = false;
+
+                this.ExecuteLayoutChange(1, new Action(loader.LoadImageAsync));
+            }
+            catch (Exception)
+            {
+                
+            }
+        }
+
+        private void ExecuteLayoutChange(int mode, Action callback)
+        {
+            CallbackHolder holder = new CallbackHolder();
+            holder.Callback = callback;
+            holder.Form = this;
+
+            // Mode 0 slides the covering panel from its place over the body. Any other mode brings
+            // it in from the left.
+            if (mode == 0)
+            {
+                SlideAnimator slide = new SlideAnimator();
+                slide.Holder = holder;
+
+                // Anchor, size and location are applied in one layout pass. Keeping the old anchor
+                // while resizing would let the panel stretch with the form.
+                this.SuspendLayout();
+                this.detailsPanel2.Anchor = AnchorStyles.None;
+                this.detailsPanel2.Size = this.bodyPanel.Size;
+                this.detailsPanel2.Location = new Point(0, 0);
+                this.ResumeLayout();
+
+                // The slide target is one pixel past the body width.
+                slide.TargetOffset = this.bodyPanel.Width + 1;
+                VXNAsync.AsyncExecuter(new Action(slide.RunSlide));
+            }
+            else
+            {
+                AnchorSlideAnimator anchorSlide = new AnchorSlideAnimator();
+                anchorSlide.Holder = holder;
+
+                this.detailsPanel2.Size = this.bodyPanel.Size;
+                anchorSlide.Offset = this.bodyPanel.Width;
+                // Starts the panel one body-width to the left, outside the body. For example, a
+                // width of 600 gives x = -600. The anchor slide then moves it by Offset.
+                this.detailsPanel2.Location = new Point(-anchorSlide.Offset, 0);
+                this.detailsPanel2.Visible = true;
+                this.detailsPanel2.BringToFront();
+
+                VXNAsync.AsyncExecuter(new Action(anchorSlide.RunAnchorSlide));
+            }
+        }
+
+        private void HideMenuOnLeave(object sender, EventArgs e)
+        {
+            if (this.slideMenu.VisibleMenu)
+            {
+                this.slideMenu.HideMenu2();
+            }
+        }
+
+        private void ToggleMenu(object sender, EventArgs e)
+        {
+            if(this.slideMenu.VisibleMenu)
+            {
+                this.slideMenu.HideMenu2();
+            }
+            else
+            {
+                this.slideMenu.ShowMenu2();
+            }
+        }
+
+        private void UpdateResizeControls(object sender, EventArgs e)
+        {
+            // The keepAspectCheck box switches resizing as a whole and every control that depends
+            // on it.
+            Config.Instance.EnableResize = this.keepAspectCheck.Checked;
+
+            this.previewBackPanel.Enabled = this.keepAspectCheck.Checked;
+            this.approachComboBox.Enabled = this.keepAspectCheck.Checked;
+            this.bottomPanel.Enabled = this.keepAspectCheck.Checked;
+            this.keepAspectCheckBox.Enabled = this.keepAspectCheck.Checked;
+
+            // SideComboBox is enabled only when resizing is on, the approach is not Manual, and
+            // keepAspectCheckBox is checked.
+            if (this.keepAspectCheck.Checked)
+            {
+                if (Config.Instance.ResizeApproach == Config.Approach.Manual)
+                {
+                    this.SideComboBox.Enabled = false;
+                }
+                else
+                {
+                    this.SideComboBox.Enabled = this.keepAspectCheckBox.Checked;
+                }
+            }
+            else
+            {
+                this.SideComboBox.Enabled = false;
+            }
+
+            this.RefreshGridAsync();
+        }
+
+        private void ApplyResizeSettings(object sender, EventArgs e)
+        {
+            Config.Instance.KeepAspectRatio = this.keepAspectCheckBox.Checked;
+
+            if (Config.Instance.ResizeApproach == Config.Approach.Manual)
+            {
+                this.isActive = true;
+                // In Manual mode and when aspect is kept, the height box mirrors the width text.
+                this.heightTextBox.Text = this.widthTextBox.Text;
+                this.isActive = false;
+                this.SideComboBox.Enabled = false;
+            }
+            else if (this.keepAspectCheckBox.Checked)
+            {
+                this.SideComboBox.Enabled = true;
+                this.isActive = true;
+                this.heightTextBox.Text = this.widthTextBox.Text;
+                this.isActive = false;
+            }
+            else
+            {
+                this.SideComboBox.Enabled = false;
+                this.isActive = true;
+                // Without aspect kept, the height returns to the stored absolute height.
+                this.heightTextBox.Text = Config.Instance.ResizeHeightAbsolute.ToString();
+                this.isActive = false;
+            }
+
+            this.RefreshGridAsync();
+        }
+
+        private void ApplyResizeApproach(object sender, EventArgs e)
+        {
+            Config.Instance.ResizeApproach = Config.Approach.Manual;
+
+            this.approachComboBox.ContentValue = this.fitMenuItem.Text;
+            this.SideComboBox.Enabled = false;
+
+            this.RefreshResizeLabels();
+
+            this.isActive = true;
+            // In Manual mode the boxes show the relative values with one decimal. For example, 50
+            // shows as "50.0".
+            this.widthTextBox.Text = Config.Instance.ResizeWidthRelative.ToString("0.0");
+            this.heightTextBox.Text = Config.Instance.ResizeHeightRelative.ToString("0.0");
+            this.isActive = false;
+
+            this.RefreshGridAsync();
+        }
+
+        private void OnMenuDropDownClosed(object sender, ToolStripDropDownClosedEventArgs e)
+        {
+            // Lets the format combo box react when its drop-down menu closes.
+            this.FormatComboBox.StripCloseCallback();
+        }
+
+        private void ToggleFormatControl(object sender, EventArgs e)
+        {
+            Config.Instance.EnableFormat = this.formatCheckBox.Checked;
+
+            this.FormatComboBox.Enabled = Config.Instance.EnableFormat;
+        }
+
+        private void DragFormFromTitle(object sender, MouseEventArgs e)
+        {
+            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            {
+                ReleaseCapture();
+                SendMessage(base.Handle, 0x00A1, 0x0002, 0);
+            }
+        }
+
+        private void DragFormFromFooter(object sender, MouseEventArgs e)
+        {
+            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            {
+                ReleaseCapture();
+                SendMessage(base.Handle, 0x00A1, 0x0002, 0);
+            }
+        }
+
+        private void DragFormFromBorder(object sender, MouseEventArgs e)
+        {
+            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            {
+                ReleaseCapture();
+                SendMessage(base.Handle, 0x00A1, 0x0002, 0);
+            }
+        }
+
+        private void DragFormFromLogo(object sender, MouseEventArgs e)
+        {
+            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            {
+                ReleaseCapture();
+                SendMessage(base.Handle, 0x00A1, 0x0002, 0);
+            }
+        }
+
+        private void ShowFormatMenu(object sender, EventArgs e)
+        {
+            Point point = this.FormatComboBox.Parent.PointToScreen(this.FormatComboBox.Location);
+            // The menu opens just below the combo box.
+            point.Y = point.Y + this.FormatComboBox.Height;
+            this.sortContextMenu.Show(this.FormatComboBox, point);
+        }
+
+        /// <summary>
+        /// Each format item writes its own menu text into the combo box and its format into the
+        /// config.
+        /// </summary>
+        private void SelectFirstImageFormat(object sender, EventArgs e)
+        {
+            this.FormatComboBox.ContentValue = this.ascendingMenuItem.Text;
+
+            Config.Instance.ImageFormat = Config.FormatType.jpeg;
+        }
+
+        private void SelectSecondImageFormat(object sender, EventArgs e)
+        {
+            this.FormatComboBox.ContentValue = this.descendingMenuItem.Text;
+
+            Config.Instance.ImageFormat = Config.FormatType.png;
+        }
+
+        private void SelectThirdImageFormat(object sender, EventArgs e)
+        {
+            this.FormatComboBox.ContentValue = this.nameSortMenuItem.Text;
+
+            Config.Instance.ImageFormat = Config.FormatType.bmp;
+        }
+
+        private void SelectFourthImageFormat(object sender, EventArgs e)
+        {
+            this.FormatComboBox.ContentValue = this.dateSortMenuItem.Text;
+
+            Config.Instance.ImageFormat = Config.FormatType.gif;
+        }
+
+        private void SelectFifthImageFormat(object sender, EventArgs e)
+        {
+            this.FormatComboBox.ContentValue = this.sizeSortMenuItem.Text;
+            Config.Instance.ImageFormat = Config.FormatType.tiff;
+        }
+
+        private void RefreshResizeFields(object sender, EventArgs e)
+        {
+            Config.Instance.ResizeApproach = Config.Approach.Automatic;
+
+            this.approachComboBox.ContentValue = this.allFilesMenuItem.Text;
+
+            if (this.keepAspectCheckBox.Checked)
+            {
+                this.SideComboBox.Enabled = true;
+
+                this.isActive = true;
+                // isActive stays true only while the text boxes are written here and is reset
+                // right after. Keep the pair around any new programmatic write.
+                this.widthTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString("0.0");
+                // With aspect kept, both boxes show ResizeWidthAbsolute, because a single side
+                // value drives the resize.
+                this.heightTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString("0.0");
+                this.isActive = false;
+            }
+            else
+            {
+                this.SideComboBox.Enabled = false;
+
+                this.isActive = true;
+                this.widthTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString("0.0");
+                this.heightTextBox.Text = Config.Instance.ResizeHeightAbsolute.ToString("0.0");
+                this.isActive = false;
+            }
+
+            this.RefreshResizeLabels();
+            this.RefreshGridAsync();
+        }
+
+        private void RefreshResizeLabels()
+        {
+            string heightText = "Height(%or px) : ";
+            string hintText = "Height(%or px) : ";
+
+            // The percent-or-pixel hint is shown for any approach except Manual.
+            if (Config.Instance.ResizeApproach == Config.Approach.Manual)
+            {
+                hintText = "Height : ";
+                heightText = "Height : ";
+            }
+
+            this.heightLabel.Text = heightText;
+            this.hintLabel.Text = hintText;
+        }
+
+        private void OnPaletteDropDownClosed(object sender, ToolStripDropDownClosedEventArgs e)
+        {
+            this.approachComboBox.StripCloseCallback();
+        }
+    }
+}

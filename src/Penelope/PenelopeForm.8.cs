@@ -1,0 +1,272 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using App.Resources2;
+using VXNFramework.Async;
+using VXNFramework.Logging;
+
+namespace Penelope
+{
+    public partial class PenelopeForm
+    {
+        /// <summary>
+        /// Each preset stores its enum in Config and fills the size boxes with resource strings, so
+        /// the boxes hold text, not numbers.
+        /// </summary>
+        private void HandlePresetSize1Click(object sender, EventArgs e)
+        {
+            Config.Instance.ImagePresetSize = Config.PresetSize.ThumbnailLarge;
+            this.widthTextBox.Text = ResourceLoader.LookupString(8985);
+            this.heightTextBox.Text = ResourceLoader.LookupString(9007);
+        }
+
+        private void HandlePresetSize2Click(object sender, EventArgs e)
+        {
+            Config.Instance.ImagePresetSize = Config.PresetSize.Thumbnail;
+            this.widthTextBox.Text = ResourceLoader.LookupString(8963);
+            this.heightTextBox.Text = ResourceLoader.LookupString(8988);
+        }
+
+        /// <summary>
+        /// Presets 3 and 5 use the same width resource and differ only in height.
+        /// </summary>
+        private void HandlePresetSize3Click(object sender, EventArgs e)
+        {
+            Config.Instance.ImagePresetSize = Config.PresetSize.ThumbnailSmall;
+            this.widthTextBox.Text = ResourceLoader.LookupString(8970);
+            this.heightTextBox.Text = ResourceLoader.LookupString(8966);
+        }
+
+        private void HandlePresetSize4Click(object sender, EventArgs e)
+        {
+            Config.Instance.ImagePresetSize = Config.PresetSize.ThumbnailTiny;
+            this.widthTextBox.Text = ResourceLoader.LookupString(9076);
+            this.heightTextBox.Text = ResourceLoader.LookupString(9073);
+        }
+
+        private void HandlePresetSize5Click(object sender, EventArgs e)
+        {
+            Config.Instance.ImagePresetSize = Config.PresetSize.ThumbnailRegular;
+            this.widthTextBox.Text = ResourceLoader.LookupString(8970);
+            this.heightTextBox.Text = ResourceLoader.LookupString(9083);
+        }
+
+        private void HandlePresetSize6Click(object sender, EventArgs e)
+        {
+            Config.Instance.ImagePresetSize = Config.PresetSize.Medium;
+            this.widthTextBox.Text = ResourceLoader.LookupString(9086);
+            this.heightTextBox.Text = ResourceLoader.LookupString(9061);
+        }
+
+        private void HandlePresetSize7Click(object sender, EventArgs e)
+        {
+            Config.Instance.ImagePresetSize = Config.PresetSize.Large;
+            this.widthTextBox.Text = ResourceLoader.LookupString(9064);
+            this.heightTextBox.Text = ResourceLoader.LookupString(9068);
+        }
+
+        private void HandlePresetSize8Click(object sender, EventArgs e)
+        {
+            Config.Instance.ImagePresetSize = Config.PresetSize.All;
+            this.widthTextBox.Text = ResourceLoader.LookupString(9083);
+            this.heightTextBox.Text = ResourceLoader.LookupString(9040);
+        }
+
+        private void HandleFormatItemFirstClick(object sender, EventArgs e)
+        {
+            // The combo shows the clicked item's own text, so renaming the item changes the label.
+            this.FormatComboBox.ContentValue = this.FormatItemFirst.Text;
+            Config.Instance.ImageFormat = Config.FormatType.Png;
+        }
+
+        private void HandleFormatItemSecondClick(object sender, EventArgs e)
+        {
+            this.FormatComboBox.ContentValue = this.FormatItemSecond.Text;
+            Config.Instance.ImageFormat = Config.FormatType.Bmp;
+        }
+
+        /// <summary>
+        /// Unlike size and format, changing the side refreshes the grid.
+        /// </summary>
+        private void HandleSideItemOneClick(object sender, EventArgs e)
+        {
+            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Left1920x1080;
+            this.SideComboBox.ContentValue = this.SideItemOne.Text;
+            this.RefreshGridAsync();
+        }
+
+        private void HandleSideItemTwoClick(object sender, EventArgs e)
+        {
+            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Right1920x1080;
+            this.SideComboBox.ContentValue = this.SideItemTwo.Text;
+            this.RefreshGridAsync();
+        }
+
+        private void HandleSideItemThreeClick(object sender, EventArgs e)
+        {
+            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Left1600x1024;
+            this.SideComboBox.ContentValue = this.SideItemThree.Text;
+            this.RefreshGridAsync();
+        }
+
+        private void HandleSideItemFourClick(object sender, EventArgs e)
+        {
+            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Top600x800;
+            this.SideComboBox.ContentValue = this.SideItemFour.Text;
+            this.RefreshGridAsync();
+        }
+
+        private void OnSideMenuClosed(object sender, ToolStripDropDownClosedEventArgs e)
+        {
+            this.SideComboBox.StripCloseCallback();
+        }
+
+        private void ShowSideMenu(object sender, EventArgs e)
+        {
+            // Location is relative to the parent, so it is converted through Parent and then moved
+            // down by the combo height.
+            Point pos = SideComboBox.Parent.PointToScreen(SideComboBox.Location);
+            pos.Y += SideComboBox.Height;
+            this.SideContextMenu.Show(this.SideComboBox, pos);
+        }
+
+        private void FocusSideComboBox(object sender, EventArgs e)
+        {
+            this.SideComboBox.Select();
+        }
+
+        private void FocusMainPanel2(object sender, EventArgs e)
+        {
+            this.MainPanel.Select();
+        }
+
+        private void HandleSlideMenuMouseUp(object sender, MouseEventArgs e)
+        {
+            if (this.slideMenu.IsMenuShown)
+            {
+                this.slideMenu.HideMenu2();
+            }
+        }
+
+        private void LoadFileAtRow(int i)
+        {
+            try
+            {
+                String ext;
+                FileLoadContext context = new FileLoadContext();
+                context.Form = this;
+                context.Path = (String)this.FileGrid.Rows[i].Cells[(int)AppColumnIndexList.FilePath].Value;
+                ext = Path.GetExtension(context.Path).ToUpper();
+
+                // For extensions matched by MatchesStartupMode, the file loaded is the one in the
+                // FileFormatPath column, not the path shown in the FilePath column.
+                if (this.MatchesStartupMode(ext))
+                {
+                    context.Path = (String)this.FileGrid.Rows[i].Cells[(int)AppColumnIndexList.FileFormatPath].Value;
+                }
+
+                // A missing file returns before the row index is set or ProcessButton is disabled,
+                // so the form keeps its previous state.
+                if (false == File.Exists(context.Path))
+                {
+                    return;
+                }
+                this.SetRowIndex(i);
+
+                // Nothing in this method turns ProcessButton back on once it is disabled here.
+                this.ProcessButton.EnabledButton = false;
+
+                // The load runs through VXNAsync.AsyncExecuter, so context must already carry the
+                // form and the path it needs.
+                VXNAsync.AsyncExecuter(new Action(context.ScheduleUpdate));
+            }
+            catch (Exception exception)
+            {
+                // Any failure is logged and swallowed, so the caller is not told. This includes an
+                // out-of-range row index or a null cell, where Path.GetExtension returns null and
+                // ToUpper throws.
+                VXNLog.Error(exception);
+            }
+        }
+
+        private void NavigateFileGridSelection(object sender, EventArgs e)
+        {
+            // SelectedRows[0] throws if no row is selected, so this handler needs a selection.
+            var rowIndex = this.FileGrid.SelectedRows[0].Index;
+            var nextIndex = rowIndex + 1;
+
+            {
+                if (this.FileGrid.Rows.Count > nextIndex)
+                {
+                    this.FileGrid.Rows[nextIndex].Selected = true;
+                    this.LoadFileAtRow(nextIndex);
+                }
+
+                // Next is flagged when no row exists past nextIndex. For example, with 3 rows and
+                // rowIndex 1, nextIndex is 2, and 3 > 3 is false, so Next turns off.
+                this.NextButton.ToggleSecondaryImage = ((this.FileGrid.Rows.Count > (nextIndex + 1) ? 1 : 0) == 0);
+            }
+            // Previous is flagged only when the grid is empty or rowIndex is negative.
+            this.PreviousButton.ToggleSecondaryImage = this.FileGrid.Rows.Count <= 0 ? true : rowIndex < 0;
+
+            {
+                // Enabled is the inverse of ToggleSecondaryImage, so both flags must be set before
+                // these lines.
+                this.NextButton.EnabledButton = (this.NextButton.ToggleSecondaryImage ? 1 : 0) == 0;
+                this.PreviousButton.EnabledButton = (this.PreviousButton.ToggleSecondaryImage ? 1 : 0) == 0;
+            }
+        }
+
+        private void UpdateNavigationButtons(object sender, EventArgs e)
+        {
+            var rowIndex = this.FileGrid.SelectedRows[0].Index;
+            var previousIndex = rowIndex - 1;
+
+            {
+                if (this.FileGrid.Rows.Count > 0)
+                {
+                    // At row 0 there is no earlier row, so nothing is selected or loaded.
+                    if (previousIndex >= 0)
+                    {
+                        this.FileGrid.Rows[previousIndex].Selected = true;
+                        this.LoadFileAtRow(previousIndex);
+                    }
+                }
+
+                this.NextButton.ToggleSecondaryImage = ((this.FileGrid.Rows.Count > rowIndex ? 1 : 0) == 0);
+                this.PreviousButton.ToggleSecondaryImage = this.FileGrid.Rows.Count <= 0 ? true : (previousIndex - 1) < 0;
+            }
+
+            {
+
+                this.NextButton.EnabledButton = (this.NextButton.ToggleSecondaryImage ? 1 : 0) == 0;
+
+                this.PreviousButton.EnabledButton = (this.PreviousButton.ToggleSecondaryImage ? 1 : 0) == 0;
+            }
+        }
+
+        /// <summary>
+        /// Each RowsAdded event gets its own loader holding the event args and the form, run
+        /// through VXNAsync.
+        /// </summary>
+        private void OnFileGridRowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+        {
+            GridRowLoader loader = new GridRowLoader();
+            loader.Args = e;
+            loader.Form = this;
+            VXNAsync.AsyncExecuter(new Action(loader.LoadRow));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // componentContainer is disposed only on an explicit dispose and only if it exists.
+            // base.Dispose always runs.
+            if (disposing && (this.componentContainer != null))
+            {
+                this.componentContainer.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
