@@ -126,6 +126,48 @@ namespace Penelope
         /// </summary>
         private int currentPanel;
 
+        public MenuPanel()
+        {
+            this.InitializeComponent();
+
+            // The controls show the stored settings; each change below goes through its handler.
+            Config config = Config.Instance;
+            this.transparencyCheckBox.Checked = config.TransparencyEffect;
+            this.autoRenameCheckBox.Checked = config.AutoRename;
+            this.saveToDesktopCheckBox.Checked = config.SavetoDesktop;
+            this.overwriteDirectoryCheckBox.Checked = config.OverwriteDirectory;
+            this.showThumbnailCheckBox.Checked = config.ShowThumbnail;
+            this.showMakerModelCheckBox.Checked = config.ShowMakerModel;
+            this.removeExifCheckBox.Checked = config.RemoveExif;
+            this.progressiveCheckBox.Checked = config.ProgressiveMode;
+            this.autoRotationCheckBox.Checked = config.AutoRotation;
+            this.removeColorProfileCheckBox.Checked = config.RemoveJpegColorProfile;
+            this.pngInterlacedCheckBox.Checked = config.PNGInterlaced;
+            this.webpLosslessCheckBox.Checked = config.Webplossless;
+            this.webpAutoFilterCheckBox.Checked = config.WebpAutofilter;
+            this.bpgLosslessCheckBox.Checked = config.Bpglossless;
+            this.autoOptimizeCheckBox.Checked = config.AutoOptimize;
+            this.lossyModeCheckBox.Checked = config.AntelopeLossymode;
+            this.jpegQualitySlider.Value = config.JpegQuality;
+            this.webpQualitySlider.Value = config.WebpQuality;
+            this.bpgQualitySlider.Value = config.Bpgquality;
+            this.bpgCompressionSlider.Value = config.Bpgcompresslevel;
+            this.optimizationFactorSlider.Value = config.OptimizationFactor;
+            // The menu items stand at the index of the enum value each one stores.
+            this.resizeAlgorithmComboBox.ContentValue = ((KryptonContextMenuItem) this.resizeAlgorithmItems.Items[(int) config.ResizeArgorithm]).Text;
+            this.UpdateInterlaceOptions(config.ResizeArgorithm < Config.Argorithm.GDIBL);
+            this.presetFormatComboBox.ContentValue = ((KryptonContextMenuItem) this.presetFormatItems.Items[(int) config.PpresetFormat]).Text;
+
+            // Pages in the order of the indices the navigation buttons pass to ShowPanel.
+            this.panelManager.AddPanel(this.extraPanel);
+            this.panelManager.AddPanel(this.jpegPanel);
+            this.panelManager.AddPanel(this.optimizePanel);
+            this.panelManager.AddPanel(this.webpPanel);
+            this.panelManager.AddPanel(this.pngPanel);
+            this.panelManager.AddPanel(this.bpgPanel);
+            this.SetCurrentPanel(this.panelManager.StartPosition);
+        }
+
         private void MenuPanel_Load(object sender, EventArgs e)
         {
         }

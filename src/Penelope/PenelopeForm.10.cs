@@ -147,7 +147,7 @@ namespace Penelope
             Application.Exit();
         }
 
-        private static void ClearTempFiles()
+        private void ClearTempFiles()
         {
             try
             {

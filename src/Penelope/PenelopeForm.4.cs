@@ -78,10 +78,10 @@ namespace Penelope
 					#region Rotate and flip.
 					if (RotationEnabled)
 					{
-						// Column 4 holds the orientation as a string. A null, non-string or
+						// Column 14 holds the orientation as a string. A null, non-string or
 						// unparsable value, or a value outside 2 to 8, leaves the pixels as they
 						// are.
-						orientationValue = FileGrid[4, rowIndex].Value as string;
+						orientationValue = FileGrid[14, rowIndex].Value as string;
 
 						if (orientationValue != null)
 						{
@@ -371,7 +371,7 @@ namespace Penelope
 						// flip.
 						if (RotationEnabled)
 						{
-							var orientationValue = FileGrid[4, rowIndex].Value as string;
+							var orientationValue = FileGrid[14, rowIndex].Value as string;
 
 							if (orientationValue != null)
 							{

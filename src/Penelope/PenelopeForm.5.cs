@@ -281,8 +281,8 @@ namespace Penelope
             row[5] = Size;
             row[7] = FileChangeTime;
             row[8] = modelDisp;
-            row[9] = formatDisp;
-            row[10] = makeDisp;
+            row[9] = makeDisp;
+            row[10] = formatDisp;
             row[11] = Target;
             row[12] = ApertureStep;
             row[13] = ImageWidth;

@@ -215,7 +215,7 @@ namespace Penelope
             // keepAspectCheckBox is checked.
             if (this.keepAspectCheck.Checked)
             {
-                if (Config.Instance.ResizeApproach == Config.Approach.Manual)
+                if (Config.Instance.ResizeApproach == Config.Approach.Relative)
                 {
                     this.SideComboBox.Enabled = false;
                 }
@@ -236,7 +236,7 @@ namespace Penelope
         {
             Config.Instance.KeepAspectRatio = this.keepAspectCheckBox.Checked;
 
-            if (Config.Instance.ResizeApproach == Config.Approach.Manual)
+            if (Config.Instance.ResizeApproach == Config.Approach.Relative)
             {
                 this.isActive = true;
                 // In Manual mode and when aspect is kept, the height box mirrors the width text.
@@ -265,7 +265,7 @@ namespace Penelope
 
         private void ApplyResizeApproach(object sender, EventArgs e)
         {
-            Config.Instance.ResizeApproach = Config.Approach.Manual;
+            Config.Instance.ResizeApproach = Config.Approach.Relative;
 
             this.approachComboBox.ContentValue = this.fitMenuItem.Text;
             this.SideComboBox.Enabled = false;
@@ -347,39 +347,39 @@ namespace Penelope
         {
             this.FormatComboBox.ContentValue = this.ascendingMenuItem.Text;
 
-            Config.Instance.ImageFormat = Config.FormatType.jpeg;
+            Config.Instance.ImageFormat = Config.FormatType.JPEG;
         }
 
         private void SelectSecondImageFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.descendingMenuItem.Text;
 
-            Config.Instance.ImageFormat = Config.FormatType.png;
+            Config.Instance.ImageFormat = Config.FormatType.PNG;
         }
 
         private void SelectThirdImageFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.nameSortMenuItem.Text;
 
-            Config.Instance.ImageFormat = Config.FormatType.bmp;
+            Config.Instance.ImageFormat = Config.FormatType.BMP;
         }
 
         private void SelectFourthImageFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.dateSortMenuItem.Text;
 
-            Config.Instance.ImageFormat = Config.FormatType.gif;
+            Config.Instance.ImageFormat = Config.FormatType.GIF;
         }
 
         private void SelectFifthImageFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.sizeSortMenuItem.Text;
-            Config.Instance.ImageFormat = Config.FormatType.tiff;
+            Config.Instance.ImageFormat = Config.FormatType.TIFF;
         }
 
         private void RefreshResizeFields(object sender, EventArgs e)
         {
-            Config.Instance.ResizeApproach = Config.Approach.Automatic;
+            Config.Instance.ResizeApproach = Config.Approach.Absolute;
 
             this.approachComboBox.ContentValue = this.allFilesMenuItem.Text;
 
@@ -416,7 +416,7 @@ namespace Penelope
             string hintText = "Height(%or px) : ";
 
             // The percent-or-pixel hint is shown for any approach except Manual.
-            if (Config.Instance.ResizeApproach == Config.Approach.Manual)
+            if (Config.Instance.ResizeApproach == Config.Approach.Relative)
             {
                 hintText = "Height : ";
                 heightText = "Height : ";

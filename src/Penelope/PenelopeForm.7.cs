@@ -268,18 +268,18 @@ namespace Penelope
 
         /// <summary>
         /// Writes the last size stored by OnFormResized into the current row. For 800x600, column 5
-        /// gets "Domain:   800x600", column 3 gets 800 and column 4 gets 600.
+        /// gets "Domain:   800x600", column 17 gets 800 and column 18 gets 600.
         /// </summary>
         private void SaveSizeToGrid()
         {
             try
             {
-                // Column 5 is written first, so if this throws, columns 3 and 4 keep their old
+                // Column 5 is written first, so if this throws, columns 17 and 18 keep their old
                 // values.
                 FileGrid[5, GetRowIndex()].Value = "Domain:   " +
                     ((GetFormSize().Width)).ToString("0.##") + "x" + ((GetFormSize().Height).ToString("0.##"));
-                FileGrid[3, GetRowIndex()].Value = (GetFormSize().Width);
-                FileGrid[4, GetRowIndex()].Value = ((GetFormSize().Height));
+                FileGrid[17, GetRowIndex()].Value = (GetFormSize().Width);
+                FileGrid[18, GetRowIndex()].Value = ((GetFormSize().Height));
             }
             catch (Exception x)
             {
@@ -474,8 +474,8 @@ namespace Penelope
 
         private void OnPresetSizeChanged(object sender, EventArgs e)
         {
-            // Always selects XSmall, whichever preset item raised the event.
-            Config.Instance.ImagePresetSize = Config.PresetSize.XSmall;
+            // Always selects UHD4K, whichever preset item raised the event.
+            Config.Instance.ImagePresetSize = Config.PresetSize.UHD4K;
 
             // These assignments go through the TextChanged handlers, which validate, store and
             // refresh the grid. With the aspect ratio locked, the height assignment is mirrored
@@ -496,7 +496,7 @@ namespace Penelope
         /// The format codes are 0 for JPEG, 1 for PNG and 2 for GIF. Any other code returns null,
         /// so callers must handle a null result.
         /// </summary>
-        private static AntelopeResult CompressImageFile(string path, int format, long size)
+        private AntelopeResult CompressImageFile(string path, int format, long size)
         {
             // JPEG
             if (format == 0)

@@ -16,14 +16,14 @@ namespace Penelope
         /// </summary>
         private void HandlePresetSize1Click(object sender, EventArgs e)
         {
-            Config.Instance.ImagePresetSize = Config.PresetSize.ThumbnailLarge;
+            Config.Instance.ImagePresetSize = Config.PresetSize.DCI4K;
             this.widthTextBox.Text = ResourceLoader.LookupString(8985);
             this.heightTextBox.Text = ResourceLoader.LookupString(9007);
         }
 
         private void HandlePresetSize2Click(object sender, EventArgs e)
         {
-            Config.Instance.ImagePresetSize = Config.PresetSize.Thumbnail;
+            Config.Instance.ImagePresetSize = Config.PresetSize.FHD;
             this.widthTextBox.Text = ResourceLoader.LookupString(8963);
             this.heightTextBox.Text = ResourceLoader.LookupString(8988);
         }
@@ -33,42 +33,42 @@ namespace Penelope
         /// </summary>
         private void HandlePresetSize3Click(object sender, EventArgs e)
         {
-            Config.Instance.ImagePresetSize = Config.PresetSize.ThumbnailSmall;
+            Config.Instance.ImagePresetSize = Config.PresetSize.HD;
             this.widthTextBox.Text = ResourceLoader.LookupString(8970);
             this.heightTextBox.Text = ResourceLoader.LookupString(8966);
         }
 
         private void HandlePresetSize4Click(object sender, EventArgs e)
         {
-            Config.Instance.ImagePresetSize = Config.PresetSize.ThumbnailTiny;
+            Config.Instance.ImagePresetSize = Config.PresetSize.QXGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(9076);
             this.heightTextBox.Text = ResourceLoader.LookupString(9073);
         }
 
         private void HandlePresetSize5Click(object sender, EventArgs e)
         {
-            Config.Instance.ImagePresetSize = Config.PresetSize.ThumbnailRegular;
+            Config.Instance.ImagePresetSize = Config.PresetSize.SXGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(8970);
             this.heightTextBox.Text = ResourceLoader.LookupString(9083);
         }
 
         private void HandlePresetSize6Click(object sender, EventArgs e)
         {
-            Config.Instance.ImagePresetSize = Config.PresetSize.Medium;
+            Config.Instance.ImagePresetSize = Config.PresetSize.UXGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(9086);
             this.heightTextBox.Text = ResourceLoader.LookupString(9061);
         }
 
         private void HandlePresetSize7Click(object sender, EventArgs e)
         {
-            Config.Instance.ImagePresetSize = Config.PresetSize.Large;
+            Config.Instance.ImagePresetSize = Config.PresetSize.WVGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(9064);
             this.heightTextBox.Text = ResourceLoader.LookupString(9068);
         }
 
         private void HandlePresetSize8Click(object sender, EventArgs e)
         {
-            Config.Instance.ImagePresetSize = Config.PresetSize.All;
+            Config.Instance.ImagePresetSize = Config.PresetSize.XGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(9083);
             this.heightTextBox.Text = ResourceLoader.LookupString(9040);
         }
@@ -77,13 +77,13 @@ namespace Penelope
         {
             // The combo shows the clicked item's own text, so renaming the item changes the label.
             this.FormatComboBox.ContentValue = this.FormatItemFirst.Text;
-            Config.Instance.ImageFormat = Config.FormatType.Png;
+            Config.Instance.ImageFormat = Config.FormatType.BPG;
         }
 
         private void HandleFormatItemSecondClick(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.FormatItemSecond.Text;
-            Config.Instance.ImageFormat = Config.FormatType.Bmp;
+            Config.Instance.ImageFormat = Config.FormatType.WEBP;
         }
 
         /// <summary>
@@ -91,28 +91,28 @@ namespace Penelope
         /// </summary>
         private void HandleSideItemOneClick(object sender, EventArgs e)
         {
-            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Left1920x1080;
+            Config.Instance.PredefinedSideBase = Config.PredefinedSide.LongSide;
             this.SideComboBox.ContentValue = this.SideItemOne.Text;
             this.RefreshGridAsync();
         }
 
         private void HandleSideItemTwoClick(object sender, EventArgs e)
         {
-            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Right1920x1080;
+            Config.Instance.PredefinedSideBase = Config.PredefinedSide.ShortSide;
             this.SideComboBox.ContentValue = this.SideItemTwo.Text;
             this.RefreshGridAsync();
         }
 
         private void HandleSideItemThreeClick(object sender, EventArgs e)
         {
-            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Left1600x1024;
+            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Width;
             this.SideComboBox.ContentValue = this.SideItemThree.Text;
             this.RefreshGridAsync();
         }
 
         private void HandleSideItemFourClick(object sender, EventArgs e)
         {
-            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Top600x800;
+            Config.Instance.PredefinedSideBase = Config.PredefinedSide.Height;
             this.SideComboBox.ContentValue = this.SideItemFour.Text;
             this.RefreshGridAsync();
         }

@@ -342,7 +342,7 @@ namespace Penelope
 
                 var approach = Config.Instance.KeepAspectRatio;
                 //###  リサイズ元・先を求める
-                var isNormal = Config.Instance.ResizeApproach == Config.ResizeType.Normal;
+                var isNormal = Config.Instance.ResizeApproach == Config.Approach.Absolute;
                 var isResize = Config.Instance.EnableResize;
                 // trans_mode is assigned only in Normal mode and is called only when Normal mode
                 // keeps the aspect ratio.

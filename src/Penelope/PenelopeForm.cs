@@ -4,7 +4,7 @@ namespace Penelope
 	using ColorTheme;
 	using ComponentFactory.Krypton.Toolkit;
 	using global::Penelope.Properties;
-	using InteligentControl;
+	using static InteligentControl;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
@@ -256,7 +256,7 @@ namespace Penelope
 		private static Func<int, int, int, int, Size> shortSideScaler;
 		private static Func<int, int, int, int, Size> defaultScaler;
 		private static Action refreshAction;
-		private static ThreadStart workerThreadStart;
+		private ThreadStart workerThreadStart;
 
 		[DllImport("user32.dll", CallingConvention = CallingConvention.StdCall)]
 		public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
@@ -393,15 +393,15 @@ namespace Penelope
 					this.widthTextBox.StateCommon.Content.Font = scaledTextBoxFont;
 					this.heightTextBox.StateCommon.Content.Font = scaledTextBoxFont;
 				}
+				// Sets a DataGridView property by reflection. The property name comes from the
+				// resource table and the binding flags from the constant table, so a non-public
+				// member can be reached. It runs inside the guarded block, so a property that is
+				// not found leaves the grid as it is.
+				typeof(DataGridView).GetProperty(ResourceLoader.LookupString(8557), (BindingFlags)ConstantTable.GetInt(66)).SetValue(this.FileGrid, ConstantTable.GetInt(3) != 0, null);
 			}
 			catch (Exception)
 			{
 			}
-			// Sets a DataGridView property by reflection. The property name comes from the
-			// resource table and the binding flags from the constant table, so a non-public member
-			// can be reached. It runs after the guarded font block, so an exception here
-			// propagates out of the constructor.
-			typeof(DataGridView).GetProperty(ResourceLoader.LookupString(8557), (BindingFlags)ConstantTable.GetInt(66)).SetValue(this.FileGrid, ConstantTable.GetInt(3) != 0, null);
 			this.ResumeLayout();
 			this.FrameColor(this.baseFrameColor);
 		}
@@ -419,7 +419,7 @@ namespace Penelope
 		/// matches neither, because Equals is called on the looked-up strings, so the result is
 		/// false.
 		/// </summary>
-		private static bool MatchesStartupMode(string i)
+		private bool MatchesStartupMode(string i)
 		{
 			if (!(ResourceLoader.LookupString(8538).Equals(i)))
 			{

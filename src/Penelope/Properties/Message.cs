@@ -35,6 +35,11 @@ namespace Penelope.Properties
             return Penelope.Properties.Message.GetResourceManager().GetString(App.Resources2.ResourceLoader.LookupString(0x217c), Penelope.Properties.Message.resourceCulture);
         }
 
+        internal static string NoticeCaption
+        {
+            get { return Penelope.Properties.Message.GetResourceManager().GetString("NoticeCaption", Penelope.Properties.Message.resourceCulture); }
+        }
+
         internal static string GetMessageThree()
         {
             return Penelope.Properties.Message.GetResourceManager().GetString(App.Resources2.ResourceLoader.LookupString(0x2165), Penelope.Properties.Message.resourceCulture);
