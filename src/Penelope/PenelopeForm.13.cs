@@ -86,6 +86,7 @@ namespace Penelope
 				// Kilobytes, like the source size in WORK_SIZE, so the batch totals add like with like.
 				row.Cells[END_SIZE].Value = sizeBytes / ConstantTable.aat(10);
 				row.Cells[ConstantTable.aat(9)].Value = fileName;
+				row.Cells[ConstantTable.aat(9)].Style = null;
 				row.DefaultCellStyle = rowUpdater.owner.plainCellStyle;
 			}
 		}

@@ -304,7 +304,7 @@ namespace Penelope
                     {
                         beforeFileFormat = 1;
                     }
-                    else if (".bmp".Equals(extension, StringComparison.OrdinalIgnoreCase))
+                    else if (".gif".Equals(extension, StringComparison.OrdinalIgnoreCase))
                     {
                         beforeFileFormat = 2;
                     }
@@ -312,7 +312,7 @@ namespace Penelope
                     {
                         beforeFileFormat = 3;
                     }
-                    else if (".gif".Equals(extension, StringComparison.OrdinalIgnoreCase))
+                    else if (".bmp".Equals(extension, StringComparison.OrdinalIgnoreCase))
                     {
                         beforeFileFormat = 4;
                     }
@@ -341,7 +341,7 @@ namespace Penelope
                         conFormat = 1;
                         beforeFileFormat = 1;
                     }
-                    else if (".bmp".Equals(extension, StringComparison.OrdinalIgnoreCase))
+                    else if (".gif".Equals(extension, StringComparison.OrdinalIgnoreCase))
                     {
                         variable = Path.ChangeExtension(variable, ResourceLoader.LookupString(8693));
                         conFormat = 2;
@@ -353,7 +353,7 @@ namespace Penelope
                         conFormat = 3;
                         beforeFileFormat = 3;
                     }
-                    else if (".gif".Equals(extension, StringComparison.OrdinalIgnoreCase))
+                    else if (".bmp".Equals(extension, StringComparison.OrdinalIgnoreCase))
                     {
                         variable = Path.ChangeExtension(variable, ResourceLoader.LookupString(8701));
                         conFormat = 4;

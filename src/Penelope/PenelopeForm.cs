@@ -100,7 +100,7 @@ namespace Penelope
 		private static Image defaultImage;
 		private List<string> messageLog;
 		private int processorCount;
-		private bool isAutoScroll;
+		private bool isAutoScroll = true;
 		private Color alternatePanelColor;
 		private int rowCounter;
 		private IContainer componentContainer;

@@ -1,4 +1,5 @@
 // Stand-in for the Krypton toolkit: a DataGridView taking its background, cell and column header look from StateCommon.
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
@@ -22,6 +23,29 @@ namespace ComponentFactory.Krypton.Toolkit
 
 		public PaletteGridState StateCommon { get; }
 		public PaletteMode PaletteMode { get; set; }
+
+		private CurrencyManager boundList;
+
+		/// <summary>
+		/// Mono's DataGridView adds rows for items added to its data source without raising RowsAdded;
+		/// the grid raises it for each such row, as the grid on Windows does. Subscribing once binding is
+		/// complete puts this handler after the grid's own, so the row is there.
+		/// </summary>
+		protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+		{
+			base.OnDataBindingComplete(e);
+			if (boundList != null)
+				boundList.ListChanged -= RaiseRowsAdded;
+			boundList = DataSource == null || BindingContext == null ? null : (CurrencyManager)BindingContext[DataSource, DataMember];
+			if (boundList != null)
+				boundList.ListChanged += RaiseRowsAdded;
+		}
+
+		private void RaiseRowsAdded(object sender, ListChangedEventArgs e)
+		{
+			if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex < RowCount)
+				OnRowsAdded(new DataGridViewRowsAddedEventArgs(e.NewIndex, 1));
+		}
 
 		public bool HideOuterBorders
 		{

@@ -43,7 +43,7 @@ namespace App.Resources2
         {
             // 0-7: milliseconds per second, lighten factor, pie inner diameter,
             // window size fractions and caps
-            0f, 1000f, 0.3f, 90f, 0.6f, 0.7f, 1280f, 800f,
+            0f, 1000f, 0.3f, 90f, 0.8f, 0.7f, 1280f, 800f,
             // 8-15: font size, parallelism factors, relative resize 50 %, default window height
             9f, 2f, 1.5f, 0.5f, 50f, 0.7f, 800f, 0f,
             // 16-25: slider line widths, font sizes
