@@ -20,7 +20,8 @@ namespace ComponentFactory.Krypton.Toolkit
 
 		public override string Text
 		{
-			get { return box.Text; }
+			// Read on the box's own thread, as a Windows text box answers a read from another thread.
+			get { return InvokeRequired ? (string)Invoke(new System.Func<string>(() => box.Text)) : box.Text; }
 			set { box.Text = value; }
 		}
 
