@@ -55,10 +55,11 @@ namespace Penelope
 			public PenelopeForm owner;
 			public int rowIndex;
 
-			/// <summary>The source file is gone.</summary>
+			/// <summary>The source file is gone: nothing is saved for the row.</summary>
 			public void ApplyRowStyle()
 			{
 				owner.FileGrid.Rows[rowIndex].DefaultCellStyle = owner.cautionCellStyle;
+				owner.FileGrid[END_SIZE, rowIndex].Value = 0;
 			}
 
 			/// <summary>The row is being converted.</summary>

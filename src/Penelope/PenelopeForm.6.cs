@@ -273,10 +273,10 @@ namespace Penelope
             this.RefreshResizeLabels();
 
             this.isActive = true;
-            // In Manual mode the boxes show the relative values with one decimal. For example, 50
-            // shows as "50.0".
-            this.widthTextBox.Text = Config.Instance.ResizeWidthRelative.ToString("0.0");
-            this.heightTextBox.Text = Config.Instance.ResizeHeightRelative.ToString("0.0");
+            // In Manual mode the boxes show the relative values as whole numbers, which the size
+            // boxes accept. For example, 50 shows as "50".
+            this.widthTextBox.Text = Config.Instance.ResizeWidthRelative.ToString("0");
+            this.heightTextBox.Text = Config.Instance.ResizeHeightRelative.ToString("0");
             this.isActive = false;
 
             this.RefreshGridAsync();
@@ -390,10 +390,10 @@ namespace Penelope
                 this.isActive = true;
                 // isActive stays true only while the text boxes are written here and is reset
                 // right after. Keep the pair around any new programmatic write.
-                this.widthTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString("0.0");
+                this.widthTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString("0");
                 // With aspect kept, both boxes show ResizeWidthAbsolute, because a single side
                 // value drives the resize.
-                this.heightTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString("0.0");
+                this.heightTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString("0");
                 this.isActive = false;
             }
             else
@@ -401,8 +401,8 @@ namespace Penelope
                 this.SideComboBox.Enabled = false;
 
                 this.isActive = true;
-                this.widthTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString("0.0");
-                this.heightTextBox.Text = Config.Instance.ResizeHeightAbsolute.ToString("0.0");
+                this.widthTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString("0");
+                this.heightTextBox.Text = Config.Instance.ResizeHeightAbsolute.ToString("0");
                 this.isActive = false;
             }
 

@@ -59,6 +59,7 @@ namespace Penelope
             VXNAsync.Invoker(this, this.SuspendGridLayout);
             // Upper-cased base names already queued, so a repeat is detected case-insensitively.
             var usedFileName = new List<string>(grid.Rows.Count);
+            autoRename = Config.Instance.AutoRename;
 
             foreach (DataGridViewRow i in grid.Rows)
             {
@@ -132,7 +133,6 @@ namespace Penelope
             this.totalItems = items.Count;
 
             autoOptimize = Config.Instance.AutoOptimize;
-            autoRename = Config.Instance.AutoRename;
             JpegQuality = Config.Instance.JpegQuality;
             // Quality is clamped to 1..100, so a stored 0 becomes 1 and 150 becomes 100.
             if (JpegQuality < 1)
