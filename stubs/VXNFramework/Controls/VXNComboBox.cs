@@ -6,10 +6,9 @@ using System.Windows.Forms;
 namespace VXNFramework.Controls.FormBasis.ComboBox
 {
 	/// <summary>A click raises ShowStripMenu and keeps the frame highlighted until StripCloseCallback.</summary>
-	public class VXNComboBox : Control
+	public class VXNComboBox : PointerControl
 	{
 		private string contentValue;
-		private bool over;
 		private bool menuOpen;
 
 		public VXNComboBox()
@@ -46,20 +45,6 @@ namespace VXNFramework.Controls.FormBasis.ComboBox
 		public void ColorForceUpdate()
 		{
 			Invalidate();
-		}
-
-		protected override void OnMouseEnter(EventArgs e)
-		{
-			over = true;
-			Invalidate();
-			base.OnMouseEnter(e);
-		}
-
-		protected override void OnMouseLeave(EventArgs e)
-		{
-			over = false;
-			Invalidate();
-			base.OnMouseLeave(e);
 		}
 
 		protected override void OnClick(EventArgs e)

@@ -7,11 +7,9 @@ using System.Windows.Forms;
 namespace VXNFramework.Controls.FormBasis.Button
 {
 	/// <summary>Shows the 2ND images while ToggleSecondaryImage is true; with EnabledButton off it is drawn grey and raises no Click.</summary>
-	public class VXNImageButton : Control
+	public class VXNImageButton : PointerControl
 	{
 		private static readonly ImageAttributes Grey = CreateGrey();
-		private bool over;
-		private bool down;
 		private bool enabledButton = true;
 		private bool secondary;
 
@@ -42,34 +40,6 @@ namespace VXNFramework.Controls.FormBasis.Button
 		{
 			get { return secondary; }
 			set { secondary = value; Invalidate(); }
-		}
-
-		protected override void OnMouseEnter(EventArgs e)
-		{
-			over = true;
-			Invalidate();
-			base.OnMouseEnter(e);
-		}
-
-		protected override void OnMouseLeave(EventArgs e)
-		{
-			over = false;
-			Invalidate();
-			base.OnMouseLeave(e);
-		}
-
-		protected override void OnMouseDown(MouseEventArgs e)
-		{
-			down = e.Button == MouseButtons.Left;
-			Invalidate();
-			base.OnMouseDown(e);
-		}
-
-		protected override void OnMouseUp(MouseEventArgs e)
-		{
-			down = false;
-			Invalidate();
-			base.OnMouseUp(e);
 		}
 
 		protected override void OnClick(EventArgs e)

@@ -8,46 +8,16 @@ namespace VXNFramework.Controls.FormBasis.Panel
 	public enum ItemType { Custom, MenuItem }
 
 	/// <summary>A Custom item hosts Control; a MenuItem item is a text row (Text) that runs action when clicked.</summary>
-	public class VXNSlideMenuItem : Control
+	public class VXNSlideMenuItem : PointerControl
 	{
 		public ItemType ItemType;
 		public Control Control;
 		public Action action;
 		internal VXNSlideMenuPanel Owner;
-		private bool over;
-		private bool down;
 
 		public VXNSlideMenuItem()
 		{
 			SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-		}
-
-		protected override void OnMouseEnter(EventArgs e)
-		{
-			over = true;
-			Invalidate();
-			base.OnMouseEnter(e);
-		}
-
-		protected override void OnMouseLeave(EventArgs e)
-		{
-			over = false;
-			Invalidate();
-			base.OnMouseLeave(e);
-		}
-
-		protected override void OnMouseDown(MouseEventArgs e)
-		{
-			down = e.Button == MouseButtons.Left;
-			Invalidate();
-			base.OnMouseDown(e);
-		}
-
-		protected override void OnMouseUp(MouseEventArgs e)
-		{
-			down = false;
-			Invalidate();
-			base.OnMouseUp(e);
 		}
 
 		protected override void OnClick(EventArgs e)
