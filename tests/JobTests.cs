@@ -150,6 +150,7 @@ namespace Penelope.Tests
 			string folder = Ui.NewFolder();
 			Ui.Image(folder, "a.gif", 10, 30, ImageFormat.Gif);
 			Ui.Image(folder, "b.png", 40, 20, ImageFormat.Png);
+			Ui.Image(folder, "c.png", 20, 20, ImageFormat.Png);
 			Ui.Run(form =>
 			{
 				var grid = Ui.Drop(form, "OnFilesDropped", folder);
@@ -160,8 +161,13 @@ namespace Penelope.Tests
 				Assert.True(viewer.Visible);
 				Ui.Click(form, "NextButton");
 				Ui.Until(() => status.Text == "b.png - 40x20px");
+				Ui.Click(form, "NextButton");
+				Ui.Until(() => status.Text == "c.png - 20x20px");
+				Ui.Click(form, "PreviousButton");
+				Ui.Until(() => status.Text == "b.png - 40x20px");
 				Ui.Click(form, "PreviousButton");
 				Ui.Until(() => status.Text == "a.gif - 10x30px");
+				Assert.Equal(0, grid.SelectedRows.Cast<DataGridViewRow>().Single().Index);
 				Ui.Call(form, "OnFormResized", null, new VXNSizeChangedEventArgs(new Size(5, 15)));
 				Ui.Click(form, "ProcessButton");
 				Ui.Until(() => !viewer.Visible);

@@ -47,6 +47,19 @@ namespace ComponentFactory.Krypton.Toolkit
 				OnRowsAdded(new DataGridViewRowsAddedEventArgs(e.NewIndex, 1));
 		}
 
+		/// <summary>
+		/// Mono's DataGridView keeps the rows selected before when another row is selected with MultiSelect
+		/// off; the grid deselects them, as the grid on Windows does, so SelectedRows holds the one row.
+		/// </summary>
+		protected override void SetSelectedRowCore(int rowIndex, bool selected)
+		{
+			if (selected && !MultiSelect)
+				foreach (DataGridViewRow row in SelectedRows)
+					if (row.Index != rowIndex)
+						base.SetSelectedRowCore(row.Index, false);
+			base.SetSelectedRowCore(rowIndex, selected);
+		}
+
 		public bool HideOuterBorders
 		{
 			get { return BorderStyle == BorderStyle.None; }
