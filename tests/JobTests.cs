@@ -25,6 +25,7 @@ namespace Penelope.Tests
 				Assert.False(Ui.Get<VXNImageButton>(form, "imageToggleButton").EnabledButton);
 				Assert.NotNull(Ui.Item(form, "Menu1"));
 				Assert.NotNull(Ui.Item(form, "About"));
+				Assert.Equal(ColorTheme.LightTheme.BackColor, Ui.Get<Control>(form, "bottomPanel").BackColor);
 			});
 		}
 
@@ -64,9 +65,11 @@ namespace Penelope.Tests
 				Ui.Target(grid, 60, 30);
 				Ui.Click(form, "approachComboBox");
 				Ui.Pick(form, "filterContextMenu", 1);
-				Ui.Get<Control>(form, "widthTextBox").Text = "50";
-				Ui.Target(grid, 20, 10);
+				Ui.Get<Control>(form, "widthTextBox").Text = "25";
+				Ui.Target(grid, 10, 5);
 				Assert.Equal(Config.Approach.Relative, Config.Instance.ResizeApproach);
+				Ui.Click(form, "keepAspectCheckBox");
+				Ui.Target(grid, 10, 10);
 				Ui.Click(form, "keepAspectCheck");
 				Ui.Target(grid, 40, 20);
 				Assert.False(Config.Instance.EnableResize);

@@ -118,6 +118,22 @@ namespace Penelope.Tests
 			});
 		}
 
+		/// <summary>Workers saving at once are never given one name: three sources named alike give three outputs.</summary>
+		[Fact]
+		public void ExportSavingInParallelGivesEachOutputItsOwnName()
+		{
+			string folder = Ui.NewFolder();
+			foreach (string sub in new[] { "1", "2", "3" })
+				Ui.Image(Directory.CreateDirectory(Path.Combine(folder, sub)).FullName, "x.png", 600, 600, ImageFormat.Png);
+			Ui.Run(form =>
+			{
+				Ui.Drop(form, "OnFilesDropped", folder);
+				Config.Instance.ResizeArgorithm = Config.Argorithm.GDIBL;
+				Ui.Set(form, "processorCount", 16);
+				Assert.Equal(3, Directory.GetFiles(Ui.Export(form)).Length);
+			});
+		}
+
 		[Theory]
 		[InlineData(false)]
 		[InlineData(true)]

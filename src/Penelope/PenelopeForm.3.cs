@@ -212,6 +212,7 @@ namespace Penelope
             bag.owner = this;
             // cell.Size serves as the row index for every grid read and row style update below.
             bag.rowIndex = cell.Size;
+            string reserved = null;
 
             try
             {
@@ -400,10 +401,13 @@ namespace Penelope
                     }
                 }
 
-                // Calls to FileDupReName are serialised across workers by namelock.
+                // Calls to FileDupReName are serialised across workers by namelock. The empty file
+                // holds the name until the save writes it, so no other worker is given it too.
                 lock (this.namelock)
                 {
                     variable = VXNFileUtil.FileDupReName(variable);
+                    File.Create(variable).Dispose();
+                    reserved = variable;
                 }
 
                 // ScaleMode values below 3 go to the WPF save path, all others to GDI.
@@ -467,6 +471,9 @@ namespace Penelope
             }
             catch (Exception ex)
             {
+                // A failed item leaves no file under the name it held.
+                if (reserved != null)
+                    File.Delete(reserved);
                 CopyErrorInfo error = new CopyErrorInfo();
                 error.Owner = bag;
                 error.Error = ex;

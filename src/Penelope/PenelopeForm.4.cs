@@ -50,11 +50,14 @@ namespace Penelope
 							}
 							break;
 					}
+					g.Dispose();
 				}
 				else
 				{
 					// Without resizing the source file is loaded again, so the output keeps the
-					// source size.
+					// source size, and the blank bitmap is released.
+					g.Dispose();
+					outBitmap.Dispose();
 					outBitmap = (System.Drawing.Bitmap)System.Drawing.Image.FromFile(inPath, !IgnoreColorContexts);
 				}
 
@@ -194,9 +197,8 @@ namespace Penelope
 				{
 					((IDisposable)inBitmap).Dispose();
 				}
+				outBitmap.Dispose();
 			}
-
-			outBitmap.Dispose();
 		}
 		#endregion Save with GDI+.
 
@@ -618,8 +620,9 @@ namespace Penelope
 				process.StartInfo.RedirectStandardInput = false;
 				process.Start();
 
-				// Drain standard error before waiting, so the child cannot stall on a full error
-				// pipe while this thread waits for exit.
+				// Standard output is discarded as it comes and standard error is drained before
+				// waiting, so the child cannot stall on a full pipe while this thread waits for exit.
+				process.BeginOutputReadLine();
 				process.StandardError.ReadToEnd();
 
 				process.WaitForExit();
@@ -633,6 +636,7 @@ namespace Penelope
 				if (ExitCode1 == 0)
 				{
 					File.Copy(tempPath, outPath, true);
+					File.Delete(tempPath);
 
 					return true;
 				}

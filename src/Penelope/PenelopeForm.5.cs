@@ -85,8 +85,10 @@ namespace Penelope
                 Prog.StartInfo.UseShellExecute = false;
                 Prog.StartInfo.RedirectStandardOutput = true;
                 Prog.Start();
-                // Standard error is read to the end before waiting, so the converter cannot stall
-                // on a full error pipe while this thread waits for it to exit.
+                // Standard output is discarded as it comes and standard error is read to the end
+                // before waiting, so the converter cannot stall on a full pipe while this thread
+                // waits for it to exit.
+                Prog.BeginOutputReadLine();
                 Prog.StandardError.ReadToEnd();
                 Prog.WaitForExit();
                 error = Prog.ExitCode;
@@ -97,6 +99,7 @@ namespace Penelope
                 {
                     // Overwrite is on, so an existing file at the destination is replaced.
                     File.Copy(temp, dest, true);
+                    File.Delete(temp);
                     return true;
                 }
                 File.Delete(temp);

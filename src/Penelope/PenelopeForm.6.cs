@@ -239,8 +239,9 @@ namespace Penelope
             if (Config.Instance.ResizeApproach == Config.Approach.Relative)
             {
                 this.isActive = true;
-                // In Manual mode and when aspect is kept, the height box mirrors the width text.
-                this.heightTextBox.Text = this.widthTextBox.Text;
+                // In Manual mode the height box mirrors the width text while aspect is kept, and
+                // returns to the stored relative height otherwise.
+                this.heightTextBox.Text = this.keepAspectCheckBox.Checked ? this.widthTextBox.Text : Config.Instance.ResizeHeightRelative.ToString("0");
                 this.isActive = false;
                 this.SideComboBox.Enabled = false;
             }

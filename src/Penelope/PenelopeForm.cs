@@ -444,22 +444,24 @@ namespace Penelope
 		public void ResetTheme()
 		{
 			Color color = Color.Empty;
+			Color textColor;
 			bool isLightColor;
 			switch (Config.Instance.ColorTheme)
 			{
 				case Config.Theme.Light:
 					color = LightTheme.BackColor;
-					color = LightTheme.ForeColor;
+					textColor = LightTheme.ForeColor;
 					isLightColor = LightTheme.IsLightColor;
-					return;
+					break;
 				case Config.Theme.Dark:
 					color = DarkTheme.BackColor;
-					color = DarkTheme.ForeColor;
+					textColor = DarkTheme.ForeColor;
 					isLightColor = DarkTheme.IsLightColor;
-					return;
+					break;
 				default:
 					return;
 			}
+			ChromeColor(color, textColor, isLightColor);
 		}
 		/// <summary>
 		/// Applies chromeColor to backgrounds and textColor to text; the two size text boxes get

@@ -108,7 +108,10 @@ namespace ComponentFactory.Krypton.Toolkit
 	{
 		public KryptonManager(IContainer container) { container.Add(this); }
 
-		public KryptonPalette GlobalPalette { get; set; }
+		/// <summary>The palette that panels without a colour of their own take theirs from.</summary>
+		internal static KryptonPalette Current;
+
+		public KryptonPalette GlobalPalette { get { return Current; } set { Current = value; } }
 		public PaletteModeManager GlobalPaletteMode { get; set; }
 	}
 }

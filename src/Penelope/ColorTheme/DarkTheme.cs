@@ -16,7 +16,7 @@ namespace Penelope.ColorTheme
 		
 		public static Color ForeColor{
 			get {
-				return Color.FromArgb(0, 0, 0);
+				return Color.FromArgb(255, 255, 255);
 			}
 		}
 		

@@ -7,7 +7,7 @@ namespace Penelope.ColorTheme
 	{
 		public static System.Drawing.Color BackColor {
 			get {
-				return System.Drawing.Color.FromArgb(0, 0, 0);
+				return System.Drawing.Color.FromArgb(255, 255, 255);
 			}
 		}
 		
