@@ -64,13 +64,13 @@ namespace Penelope.Tests
 				Ui.Pick(form, "SideContextMenu", 3);
 				Ui.Target(grid, 60, 30);
 				Ui.Click(form, "approachComboBox");
-				Ui.Pick(form, "filterContextMenu", 1);
+				Ui.Pick(form, "approachContextMenu", 1);
 				Ui.Get<Control>(form, "widthTextBox").Text = "25";
 				Ui.Target(grid, 10, 5);
 				Assert.Equal(Config.Approach.Relative, Config.Instance.ResizeApproach);
 				Ui.Click(form, "keepAspectCheckBox");
 				Ui.Target(grid, 10, 10);
-				Ui.Click(form, "keepAspectCheck");
+				Ui.Click(form, "resizeCheckBox");
 				Ui.Target(grid, 40, 20);
 				Assert.False(Config.Instance.EnableResize);
 			});
@@ -81,7 +81,7 @@ namespace Penelope.Tests
 		{
 			Ui.Run(form =>
 			{
-				Ui.Click(form, "hintLabel");
+				Ui.Click(form, "widthLabel");
 				Ui.Pick(form, "labelContextMenu", 2);
 				Assert.Equal(Config.PresetSize.FHD, Config.Instance.ImagePresetSize);
 				Assert.Equal(new[] { 8963, 8988 }, new[] { Config.Instance.ResizeWidthAbsolute, Config.Instance.ResizeHeightAbsolute });
@@ -98,7 +98,7 @@ namespace Penelope.Tests
 				Assert.True(Config.Instance.EnableFormat);
 				Assert.True(Ui.Get<Control>(form, "FormatComboBox").Enabled);
 				Ui.Click(form, "FormatComboBox");
-				Ui.Pick(form, "sortContextMenu", 6);
+				Ui.Pick(form, "formatContextMenu", 6);
 				Assert.Equal(Config.FormatType.WEBP, Config.Instance.ImageFormat);
 			});
 		}
@@ -172,7 +172,7 @@ namespace Penelope.Tests
 				Ui.Until(() => status.Text == "a.gif - 10x30px");
 				Assert.Equal(0, grid.SelectedRows.Cast<DataGridViewRow>().Single().Index);
 				Ui.Call(form, "OnFormResized", null, new VXNSizeChangedEventArgs(new Size(5, 15)));
-				Ui.Click(form, "ProcessButton");
+				Ui.Click(form, "previewApplyButton");
 				Ui.Until(() => !viewer.Visible);
 				Assert.Equal(new object[] { "Domain:   5x15", 5, 15 }, new[] { grid[5, 0].Value, grid[17, 0].Value, grid[18, 0].Value });
 			});
@@ -253,7 +253,7 @@ namespace Penelope.Tests
 			Ui.Run(form =>
 			{
 				var grid = Ui.Drop(form, "OnFilesDropped", folder);
-				Ui.Click(form, "actionButton");
+				Ui.Click(form, "clearButton");
 				Assert.Equal(0, grid.RowCount);
 				Assert.True(Ui.Get<Control>(form, "detailsPanel").Visible);
 				Assert.False(Ui.Get<VXNImageButton>(form, "imageToggleButton").EnabledButton);
@@ -309,7 +309,7 @@ namespace Penelope.Tests
 				Ui.Run(form =>
 				{
 					Form box = null;
-					Ui.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form)) != null && Ui.Get<Control>(form, "actionButton").Visible);
+					Ui.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form)) != null && Ui.Get<Control>(form, "clearButton").Visible);
 					Assert.Equal("Notice", box.Text);
 					box.BeginInvoke(new Action(box.Close));
 					Ui.Until(() => File.Exists(log) && form.IsDisposed);

@@ -62,7 +62,7 @@ namespace Penelope.Tests
 		{
 			using (var form = new PenelopeForm())
 			{
-				Ui.Call(form, "SetMenuOpen", alternate);
+				Ui.Call(form, "SetAlternateMode", alternate);
 				Ui.Set(form, "processorCount", processors);
 				Ui.Set(typeof(PenelopeForm), "FormatOverride", format >= 0);
 				Ui.Set(typeof(PenelopeForm), "OutputFormat", format);
@@ -195,7 +195,7 @@ namespace Penelope.Tests
 			{
 				var grid = Ui.Drop(form, "OnFilesDropped", folder);
 				Ui.Click(form, "approachComboBox");
-				Ui.Pick(form, "filterContextMenu", 1);
+				Ui.Pick(form, "approachContextMenu", 1);
 				Ui.Target(grid, 20, 10);
 				Assert.NotEqual(Color.Red, Ui.Get<KryptonTextBox>(form, "widthTextBox").StateCommon.Border.Color1);
 			});
@@ -229,8 +229,8 @@ namespace Penelope.Tests
 			Ui.Run(form =>
 			{
 				Config.Instance.ResizeApproach = approach;
-				Ui.Get<VXNFramework.Controls.FormBasis.Checkbox.VXNCheckBox>(form, "keepAspectCheck").Checked = resize;
-				Ui.Click(form, "hintLabel");
+				Ui.Get<VXNFramework.Controls.FormBasis.Checkbox.VXNCheckBox>(form, "resizeCheckBox").Checked = resize;
+				Ui.Click(form, "widthLabel");
 				Assert.Null(Ui.Get<ContextMenuStrip>(Ui.Get<KryptonContextMenu>(form, "labelContextMenu"), "strip"));
 			});
 		}
@@ -252,7 +252,7 @@ namespace Penelope.Tests
 				Ui.Image(folder, name, 64, 64, new[] { ImageFormat.Jpeg, ImageFormat.Png, ImageFormat.Gif, ImageFormat.Tiff }[format]);
 			using (var form = new PenelopeForm())
 			{
-				Ui.Set(typeof(PenelopeForm), "convertToPng", lossy);
+				Ui.Set(typeof(PenelopeForm), "lossyMode", lossy);
 				Ui.Set(typeof(PenelopeForm), "compressionParams", InteligentControl.GetParam(level));
 				var result = (AntelopeResult)Ui.Call(form, "CompressImageFile", file, format, new FileInfo(file).Length);
 				Assert.Equal(expected, result == null ? "none" : result.Status == ProcessStatus.Failed ? "failed" : "done");

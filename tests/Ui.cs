@@ -32,7 +32,7 @@ namespace Penelope.Tests
 					form = new PenelopeForm();
 					form.Show();
 					if (waitSetup)
-						Until(() => Get<Control>(form, "actionButton").Visible && Item(form, "Exit") != null);
+						Until(() => Get<Control>(form, "clearButton").Visible && Item(form, "Exit") != null);
 					body(form);
 				}
 				catch (Exception e)

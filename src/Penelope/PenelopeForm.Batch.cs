@@ -144,19 +144,19 @@ namespace Penelope
             RotationEnabled = Config.Instance.AutoRotation;
             PngInterlace = Config.Instance.PNGInterlaced;
             SkipPropertyItems = Config.Instance.RemoveExif;
-            gifOptimizeLossy = Config.Instance.InterlacedForGIF;
-            isGridReady = Config.Instance.ProgressiveMode;
+            gifInterlace = Config.Instance.InterlacedForGIF;
+            progressiveMode = Config.Instance.ProgressiveMode;
             IgnoreColorContexts = Config.Instance.RemoveJpegColorProfile;
-            confirmOnExit = Config.Instance.OverwriteDirectory;
-            isAnimated = Config.Instance.WebpAutofilter;
-            isLoggingEnabled = Config.Instance.Webplossless;
-            lastIndex = Config.Instance.WebpQuality;
+            overwriteDirectory = Config.Instance.OverwriteDirectory;
+            webpAutoFilter = Config.Instance.WebpAutofilter;
+            webpLossless = Config.Instance.Webplossless;
+            webpQuality = Config.Instance.WebpQuality;
             this.presetFormat = Config.Instance.PpresetFormat;
-            WorkerCount = Config.Instance.Bpgcompresslevel;
-            AppendExtraArguments = Config.Instance.Bpglossless;
-            ProcessSlot = Config.Instance.Bpgquality;
+            bpgCompressLevel = Config.Instance.Bpgcompresslevel;
+            bpgLossless = Config.Instance.Bpglossless;
+            bpgQuality = Config.Instance.Bpgquality;
             compressionParams = InteligentControl.GetParam(Config.Instance.OptimizationFactor);
-            convertToPng = Config.Instance.AntelopeLossymode;
+            lossyMode = Config.Instance.AntelopeLossymode;
             ResizeEnabled = Config.Instance.EnableResize;
 
             // OutputFormat is 0..6 when a format is forced and -1 when files keep their own

@@ -23,7 +23,7 @@ namespace Penelope
         {
             System.Drawing.Point point = approachComboBox.Parent.PointToScreen(approachComboBox.Location);
             point.Y = point.Y + approachComboBox.Height;
-            this.filterContextMenu.Show(approachComboBox, point);
+            this.approachContextMenu.Show(approachComboBox, point);
         }
 
         #endregion // Buttons Activities
@@ -244,26 +244,26 @@ namespace Penelope
 
         private void OnFormResized(object sender, VXNSizeChangedEventArgs e)
         {
-            SetFormSize(e.Size);
+            SetEditorSize(e.Size);
 
             // ApplyButtonState disables this button, and it is only enabled again when the viewer
             // reports a new size.
-            if (!ProcessButton.EnabledButton)
-                ProcessButton.EnabledButton = true;
+            if (!previewApplyButton.EnabledButton)
+                previewApplyButton.EnabledButton = true;
         }
 
         #endregion
 
         #region Data Grid View Forwarding
 
-        private Size GetFormSize()
+        private Size GetEditorSize()
         {
-            return formSize;
+            return editorSize;
         }
 
-        private void SetFormSize(Size value)
+        private void SetEditorSize(Size value)
         {
-            this.formSize = value;
+            this.editorSize = value;
         }
 
         /// <summary>
@@ -276,10 +276,10 @@ namespace Penelope
             {
                 // Column 5 is written first, so if this throws, columns 17 and 18 keep their old
                 // values.
-                FileGrid[5, GetRowIndex()].Value = "Domain:   " +
-                    ((GetFormSize().Width)).ToString("0.##") + "x" + ((GetFormSize().Height).ToString("0.##"));
-                FileGrid[17, GetRowIndex()].Value = (GetFormSize().Width);
-                FileGrid[18, GetRowIndex()].Value = ((GetFormSize().Height));
+                FileGrid[5, GetPreviewRowIndex()].Value = "Domain:   " +
+                    ((GetEditorSize().Width)).ToString("0.##") + "x" + ((GetEditorSize().Height).ToString("0.##"));
+                FileGrid[17, GetPreviewRowIndex()].Value = (GetEditorSize().Width);
+                FileGrid[18, GetPreviewRowIndex()].Value = ((GetEditorSize().Height));
             }
             catch (Exception x)
             {
@@ -296,7 +296,7 @@ namespace Penelope
 
         private void OnTransparencySwitchChanged(object sender, EventArgs e)
         {
-            autoPreviewSwitch.Status = false;
+            transparencySwitch.Status = false;
             ApplyTransparency();
             ExecuteLayoutChange(0, ResetImageEditor);
 
@@ -308,13 +308,13 @@ namespace Penelope
         {
             // The auto-preview switch is turned off before the opacity is recomputed. Otherwise
             // the 0.85 applied while the switch is on could remain.
-            autoPreviewSwitch.Status = false;
+            transparencySwitch.Status = false;
             ApplyTransparency();
             // Stays disabled until OnFormResized runs again.
-            ProcessButton.EnabledButton = false;
+            previewApplyButton.EnabledButton = false;
             ExecuteLayoutChange(0, ResetImageEditorAlt);
             // Runs after the layout change and uses whatever size was last reported to
-            // SetFormSize.
+            // SetEditorSize.
             SaveSizeToGrid();
 
             // Focus on the grid view
@@ -336,7 +336,7 @@ namespace Penelope
 
         private void FocusPanel(object sender, EventArgs e)
         {
-            MainPanel.Select();
+            toolbarPanel.Select();
         }
 
         private void FocusImageCombo(object sender, EventArgs e)
@@ -346,7 +346,7 @@ namespace Penelope
 
         private void FocusMainPanel(object sender, EventArgs e)
         {
-            MainPanel.Select();
+            toolbarPanel.Select();
         }
 
         private void OnFormLoaded(object sender, EventArgs e)
@@ -373,7 +373,7 @@ namespace Penelope
         private void OnTransparencyToggled(object sender, EventArgs e)
         {
             // While the switch is on, the form is more transparent than the config setting.
-            if (autoPreviewSwitch.Status)
+            if (transparencySwitch.Status)
                 Opacity = 0.85;
             else
                 ApplyTransparency();
@@ -430,37 +430,37 @@ namespace Penelope
         {
             // Hover colours and the label menu apply only in absolute mode with the aspect ratio
             // locked. In every other mode, these handlers change nothing.
-            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && keepAspectCheck.Checked)
+            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
                 heightLabel.StateCommon.ShortText.Color1 = accentColor;
         }
 
         private void UpdateWidthLabelAlternateColor(object sender, EventArgs e)
         {
-            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && keepAspectCheck.Checked)
+            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
                 heightLabel.StateCommon.ShortText.Color1 = alternatePanelColor;
         }
 
         private void UpdateHeightLabelDefaultColor(object sender, EventArgs e)
         {
-            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && keepAspectCheck.Checked)
-                hintLabel.StateCommon.ShortText.Color1 = accentColor;
+            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
+                widthLabel.StateCommon.ShortText.Color1 = accentColor;
         }
 
         private void UpdateHeightLabelAlternateColor(object sender, EventArgs e)
         {
-            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && keepAspectCheck.Checked)
-                hintLabel.StateCommon.ShortText.Color1 = alternatePanelColor;
+            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
+                widthLabel.StateCommon.ShortText.Color1 = alternatePanelColor;
         }
 
         private void ShowWidthLabelMenu(object sender, EventArgs e)
         {
-            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && keepAspectCheck.Checked)
-                labelContextMenu.Show(hintLabel);
+            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
+                labelContextMenu.Show(widthLabel);
         }
 
         private void ShowHeightLabelMenu(object sender, EventArgs e)
         {
-            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && keepAspectCheck.Checked)
+            if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
                 labelContextMenu.Show(heightLabel);
         }
 
@@ -501,7 +501,7 @@ namespace Penelope
             // JPEG
             if (format == 0)
             {
-                if (!convertToPng)
+                if (!lossyMode)
                     return VXNAntelopeService.OptimizeJPEG(path, false, false, true, size);
 
                 AntelopeResult jpeg = VXNAntelopeService.ConvertJPEG(path, compressionParams.MozjpegLevel, false, false, true, size);
@@ -517,7 +517,7 @@ namespace Penelope
             // PNG
             if (format == 1)
             {
-                if (!convertToPng)
+                if (!lossyMode)
                     return VXNAntelopeService.OptimizePNG(path, compressionParams.PngOptimizationLevel, PngInterlace, true, size);
 
                 AntelopeResult png = VXNAntelopeService.ConvertPNG(path, compressionParams.PngQualitySpeed, compressionParams.PNGQMIN, compressionParams.PngQualityMax, true, size);
@@ -535,10 +535,10 @@ namespace Penelope
             {
                 // With the flag set, the overload taking a colour method and colour count is used.
                 // Otherwise only level and lossy settings are passed.
-                if (convertToPng)
-                    return VXNAntelopeService.OptimizeGIF(path, compressionParams.GifLevel, gifOptimizeLossy, VXNAntelopeService.ColorMethod.BlendDiversity, compressionParams.GIFCOLORS, true, size);
+                if (lossyMode)
+                    return VXNAntelopeService.OptimizeGIF(path, compressionParams.GifLevel, gifInterlace, VXNAntelopeService.ColorMethod.BlendDiversity, compressionParams.GIFCOLORS, true, size);
 
-                return VXNAntelopeService.OptimizeGIF(path, compressionParams.GifLevel, gifOptimizeLossy, true, size);
+                return VXNAntelopeService.OptimizeGIF(path, compressionParams.GifLevel, gifInterlace, true, size);
             }
 
             return null;

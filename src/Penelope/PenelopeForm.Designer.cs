@@ -41,17 +41,17 @@ namespace Penelope
             this.detailsPanel2 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.imageEditor = new VXNFramework.Controls.FormBasis.Viewer.ImageViewer.VXNImageEditor();
             this.previewPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
-            this.autoPreviewSwitch = new VXNFramework.Controls.FormBasis.Checkbox.VXNSwitch();
-            this.ProcessButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
+            this.transparencySwitch = new VXNFramework.Controls.FormBasis.Checkbox.VXNSwitch();
+            this.previewApplyButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
             this.rotationLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.brightnessLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.sizeLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.splitPanel = new System.Windows.Forms.Panel();
             this.infoLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-            this.zoomOutButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
+            this.previewMenuButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
             this.NextButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
             this.PreviousButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
-            this.zoomInButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
+            this.previewCloseButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
             this.slideMenu = new VXNFramework.Controls.FormBasis.Panel.VXNSlideMenuPanel();
             this.mainPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.shadowPanel = new System.Windows.Forms.Panel();
@@ -100,7 +100,7 @@ namespace Penelope
             this.qualityColumn = new System.Data.DataColumn();
             this.previewColumn = new System.Data.DataColumn();
             this.checkedColumn = new System.Data.DataColumn();
-            this.MainPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.toolbarPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.borderPanel = new System.Windows.Forms.Panel();
             this.rightPanel = new System.Windows.Forms.Panel();
             this.statusLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -121,49 +121,49 @@ namespace Penelope
             this.widthTextBox = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.headerPanel = new System.Windows.Forms.Panel();
             this.heightLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-            this.hintLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-            this.keepAspectCheck = new VXNFramework.Controls.FormBasis.Checkbox.VXNCheckBox();
+            this.widthLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.resizeCheckBox = new VXNFramework.Controls.FormBasis.Checkbox.VXNCheckBox();
             this.approachComboBox = new VXNFramework.Controls.FormBasis.ComboBox.VXNComboBox();
-            this.actionButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
+            this.clearButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
             this.menuButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
             this.imageToggleButton = new VXNFramework.Controls.FormBasis.Button.VXNImageButton();
             this.pieGraph = new VXNFramework.Controls.FormBasis.Graph.VXBPieGraph();
             this.hintToolTip = new System.Windows.Forms.ToolTip(this.componentContainer);
-            this.sortContextMenu = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
-            this.sortMenuItems = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
-            this.ascendingMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.descendingMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.nameSortMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.dateSortMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.sizeSortMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.FormatItemFirst = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.FormatItemSecond = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.filterContextMenu = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
-            this.filterMenuItems = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
-            this.allFilesMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.fitMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.formatContextMenu = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
+            this.formatMenuItems = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
+            this.jpegMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.pngMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.bmpMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.gifMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.tiffMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.bpgMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.webpMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.approachContextMenu = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
+            this.approachMenuItems = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
+            this.absoluteMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.relativeMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
             this.menuImageSelect = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuImageSelect();
             this.thumbnailColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.iconColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.badgeColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.labelContextMenu = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
-            this.pathMenuItems = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
-            this.cutMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.pasteMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.deleteMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.renameMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.openMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.openFolderMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.propertiesMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.refreshMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.selectAllMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.presetSizeMenuItems = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
+            this.dci4kMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.uhd4kMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.fhdMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.hdMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.wvgaMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.qxgaMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.uxgaMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.sxgaMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.xgaMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
             this.actionColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.SideContextMenu = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
-            this.viewMenuItems = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
-            this.SideItemOne = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.SideItemTwo = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.SideItemThree = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.SideItemFour = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.sideMenuItems = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
+            this.longSideMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.shortSideMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.widthSideMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.heightSideMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
             this.thumbViewMenuItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
             this.statusStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bodyPanel)).BeginInit();
@@ -180,8 +180,8 @@ namespace Penelope
             ((System.ComponentModel.ISupportInitialize)(this.FileGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pageDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pageTable)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.MainPanel)).BeginInit();
-            this.MainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.toolbarPanel)).BeginInit();
+            this.toolbarPanel.SuspendLayout();
             this.borderPanel.SuspendLayout();
             this.dividerPanel.SuspendLayout();
             this.separatorPanel.SuspendLayout();
@@ -433,48 +433,48 @@ namespace Penelope
             // 
             // previewPanel
             // 
-            this.previewPanel.Controls.Add(this.autoPreviewSwitch);
-            this.previewPanel.Controls.Add(this.ProcessButton);
+            this.previewPanel.Controls.Add(this.transparencySwitch);
+            this.previewPanel.Controls.Add(this.previewApplyButton);
             this.previewPanel.Controls.Add(this.rotationLabel);
             this.previewPanel.Controls.Add(this.brightnessLabel);
             this.previewPanel.Controls.Add(this.sizeLabel);
             this.previewPanel.Controls.Add(this.splitPanel);
             this.previewPanel.Controls.Add(this.infoLabel);
-            this.previewPanel.Controls.Add(this.zoomOutButton);
+            this.previewPanel.Controls.Add(this.previewMenuButton);
             this.previewPanel.Controls.Add(this.NextButton);
             this.previewPanel.Controls.Add(this.PreviousButton);
-            this.previewPanel.Controls.Add(this.zoomInButton);
+            this.previewPanel.Controls.Add(this.previewCloseButton);
             resources.ApplyResources(this.previewPanel, ResourceLoader.LookupString(9262));
             this.previewPanel.Name = ResourceLoader.LookupString(9262);
             this.previewPanel.Click += new System.EventHandler(this.HideMenuOnLeave);
             this.previewPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromTitle);
             // 
-            // autoPreviewSwitch
+            // transparencySwitch
             // 
-            this.autoPreviewSwitch.BackColor = System.Drawing.Color.FromArgb(ConstantTable.aat(1), ConstantTable.aat(82), ConstantTable.aat(83));
-            this.autoPreviewSwitch.ControlColor = System.Drawing.Color.FromArgb(ConstantTable.aat(23), ConstantTable.aat(24), ConstantTable.aat(25));
-            this.autoPreviewSwitch.EaseAmount = ConstantTable.aat(12);
-            this.autoPreviewSwitch.FrameColor = System.Drawing.Color.FromArgb(ConstantTable.aat(109), ConstantTable.aat(109), ConstantTable.aat(110));
-            resources.ApplyResources(this.autoPreviewSwitch, ResourceLoader.LookupString(9217));
-            this.autoPreviewSwitch.Name = ResourceLoader.LookupString(9217);
-            this.autoPreviewSwitch.PointColor = System.Drawing.Color.Gainsboro;
-            this.hintToolTip.SetToolTip(this.autoPreviewSwitch, resources.GetString(ResourceLoader.LookupString(9231)));
-            this.autoPreviewSwitch.StatusChenged += new System.EventHandler(this.OnTransparencyToggled);
+            this.transparencySwitch.BackColor = System.Drawing.Color.FromArgb(ConstantTable.aat(1), ConstantTable.aat(82), ConstantTable.aat(83));
+            this.transparencySwitch.ControlColor = System.Drawing.Color.FromArgb(ConstantTable.aat(23), ConstantTable.aat(24), ConstantTable.aat(25));
+            this.transparencySwitch.EaseAmount = ConstantTable.aat(12);
+            this.transparencySwitch.FrameColor = System.Drawing.Color.FromArgb(ConstantTable.aat(109), ConstantTable.aat(109), ConstantTable.aat(110));
+            resources.ApplyResources(this.transparencySwitch, ResourceLoader.LookupString(9217));
+            this.transparencySwitch.Name = ResourceLoader.LookupString(9217);
+            this.transparencySwitch.PointColor = System.Drawing.Color.Gainsboro;
+            this.hintToolTip.SetToolTip(this.transparencySwitch, resources.GetString(ResourceLoader.LookupString(9231)));
+            this.transparencySwitch.StatusChenged += new System.EventHandler(this.OnTransparencyToggled);
             // 
-            // ProcessButton
+            // previewApplyButton
             // 
-            this.ProcessButton.BackColor = System.Drawing.Color.Transparent;
-            this.ProcessButton.EnableAutoGrayScale = false;
-            resources.ApplyResources(this.ProcessButton, ResourceLoader.LookupString(9317));
-            this.ProcessButton.MouseDownStateImage = Penelope.Properties.Resources.GetBitmap05();
-            this.ProcessButton.MouseDownStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(9326))));
-            this.ProcessButton.MouseNormalStateImage = Penelope.Properties.Resources.GetBitmap06();
-            this.ProcessButton.MouseNormalStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(9392))));
-            this.ProcessButton.MouseOverStateImage = Penelope.Properties.Resources.GetBitmap07();
-            this.ProcessButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(9364))));
-            this.ProcessButton.Name = ResourceLoader.LookupString(9317);
-            this.hintToolTip.SetToolTip(this.ProcessButton, resources.GetString(ResourceLoader.LookupString(9462)));
-            this.ProcessButton.Click += new System.EventHandler(this.ApplyButtonState);
+            this.previewApplyButton.BackColor = System.Drawing.Color.Transparent;
+            this.previewApplyButton.EnableAutoGrayScale = false;
+            resources.ApplyResources(this.previewApplyButton, ResourceLoader.LookupString(9317));
+            this.previewApplyButton.MouseDownStateImage = Penelope.Properties.Resources.GetBitmap05();
+            this.previewApplyButton.MouseDownStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(9326))));
+            this.previewApplyButton.MouseNormalStateImage = Penelope.Properties.Resources.GetBitmap06();
+            this.previewApplyButton.MouseNormalStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(9392))));
+            this.previewApplyButton.MouseOverStateImage = Penelope.Properties.Resources.GetBitmap07();
+            this.previewApplyButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(9364))));
+            this.previewApplyButton.Name = ResourceLoader.LookupString(9317);
+            this.hintToolTip.SetToolTip(this.previewApplyButton, resources.GetString(ResourceLoader.LookupString(9462)));
+            this.previewApplyButton.Click += new System.EventHandler(this.ApplyButtonState);
             // 
             // rotationLabel
             // 
@@ -518,19 +518,19 @@ namespace Penelope
             this.infoLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6428));
             this.infoLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnLogoMouseDown);
             // 
-            // zoomOutButton
+            // previewMenuButton
             // 
-            resources.ApplyResources(this.zoomOutButton, ResourceLoader.LookupString(6520));
-            this.zoomOutButton.BackColor = System.Drawing.Color.Transparent;
-            this.zoomOutButton.EnableAutoGrayScale = false;
-            this.zoomOutButton.MouseDownStateImage = Penelope.Properties.Resources.GetBitmap08();
-            this.zoomOutButton.MouseDownStateImage2ND = Penelope.Properties.Resources.GetBitmap08();
-            this.zoomOutButton.MouseNormalStateImage = Penelope.Properties.Resources.GetBitmap15();
-            this.zoomOutButton.MouseNormalStateImage2ND = Penelope.Properties.Resources.GetBitmap25();
-            this.zoomOutButton.MouseOverStateImage = Penelope.Properties.Resources.GetBitmap19();
-            this.zoomOutButton.MouseOverStateImage2ND = Penelope.Properties.Resources.GetBitmap19();
-            this.zoomOutButton.Name = ResourceLoader.LookupString(6520);
-            this.zoomOutButton.Click += new System.EventHandler(this.ToggleMenu);
+            resources.ApplyResources(this.previewMenuButton, ResourceLoader.LookupString(6520));
+            this.previewMenuButton.BackColor = System.Drawing.Color.Transparent;
+            this.previewMenuButton.EnableAutoGrayScale = false;
+            this.previewMenuButton.MouseDownStateImage = Penelope.Properties.Resources.GetBitmap08();
+            this.previewMenuButton.MouseDownStateImage2ND = Penelope.Properties.Resources.GetBitmap08();
+            this.previewMenuButton.MouseNormalStateImage = Penelope.Properties.Resources.GetBitmap15();
+            this.previewMenuButton.MouseNormalStateImage2ND = Penelope.Properties.Resources.GetBitmap25();
+            this.previewMenuButton.MouseOverStateImage = Penelope.Properties.Resources.GetBitmap19();
+            this.previewMenuButton.MouseOverStateImage2ND = Penelope.Properties.Resources.GetBitmap19();
+            this.previewMenuButton.Name = ResourceLoader.LookupString(6520);
+            this.previewMenuButton.Click += new System.EventHandler(this.ToggleMenu);
             // 
             // NextButton
             // 
@@ -562,20 +562,20 @@ namespace Penelope
             this.hintToolTip.SetToolTip(this.PreviousButton, resources.GetString(ResourceLoader.LookupString(10235)));
             this.PreviousButton.Click += new System.EventHandler(this.UpdateNavigationButtons);
             // 
-            // zoomInButton
+            // previewCloseButton
             // 
-            this.zoomInButton.BackColor = System.Drawing.Color.Transparent;
-            this.zoomInButton.EnableAutoGrayScale = false;
-            resources.ApplyResources(this.zoomInButton, ResourceLoader.LookupString(16232));
-            this.zoomInButton.MouseDownStateImage = Penelope.Properties.Resources.GetBitmap02();
-            this.zoomInButton.MouseDownStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(16214))));
-            this.zoomInButton.MouseNormalStateImage = Penelope.Properties.Resources.GetBitmap03();
-            this.zoomInButton.MouseNormalStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(16317))));
-            this.zoomInButton.MouseOverStateImage = Penelope.Properties.Resources.GetBitmap04();
-            this.zoomInButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(16258))));
-            this.zoomInButton.Name = ResourceLoader.LookupString(16232);
-            this.hintToolTip.SetToolTip(this.zoomInButton, resources.GetString(ResourceLoader.LookupString(16361)));
-            this.zoomInButton.Click += new System.EventHandler(this.OnTransparencySwitchChanged);
+            this.previewCloseButton.BackColor = System.Drawing.Color.Transparent;
+            this.previewCloseButton.EnableAutoGrayScale = false;
+            resources.ApplyResources(this.previewCloseButton, ResourceLoader.LookupString(16232));
+            this.previewCloseButton.MouseDownStateImage = Penelope.Properties.Resources.GetBitmap02();
+            this.previewCloseButton.MouseDownStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(16214))));
+            this.previewCloseButton.MouseNormalStateImage = Penelope.Properties.Resources.GetBitmap03();
+            this.previewCloseButton.MouseNormalStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(16317))));
+            this.previewCloseButton.MouseOverStateImage = Penelope.Properties.Resources.GetBitmap04();
+            this.previewCloseButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(16258))));
+            this.previewCloseButton.Name = ResourceLoader.LookupString(16232);
+            this.hintToolTip.SetToolTip(this.previewCloseButton, resources.GetString(ResourceLoader.LookupString(16361)));
+            this.previewCloseButton.Click += new System.EventHandler(this.OnTransparencySwitchChanged);
             // 
             // slideMenu
             // 
@@ -598,7 +598,7 @@ namespace Penelope
             // mainPanel
             // 
             this.mainPanel.Controls.Add(this.shadowPanel);
-            this.mainPanel.Controls.Add(this.MainPanel);
+            this.mainPanel.Controls.Add(this.toolbarPanel);
             resources.ApplyResources(this.mainPanel, ResourceLoader.LookupString(10204));
             this.mainPanel.Name = ResourceLoader.LookupString(10204);
             // 
@@ -919,19 +919,19 @@ namespace Penelope
             this.previewColumn.ColumnName = ResourceLoader.LookupString(9842);
             this.checkedColumn.ColumnName = ResourceLoader.LookupString(9545);
             // 
-            // MainPanel
+            // toolbarPanel
             // 
-            this.MainPanel.Controls.Add(this.borderPanel);
-            this.MainPanel.Controls.Add(this.dividerPanel);
-            this.MainPanel.Controls.Add(this.separatorPanel);
-            this.MainPanel.Controls.Add(this.actionButton);
-            this.MainPanel.Controls.Add(this.menuButton);
-            this.MainPanel.Controls.Add(this.imageToggleButton);
-            this.MainPanel.Controls.Add(this.pieGraph);
-            resources.ApplyResources(this.MainPanel, ResourceLoader.LookupString(6968));
-            this.MainPanel.Name = ResourceLoader.LookupString(6968);
-            this.MainPanel.Click += new System.EventHandler(this.HideMenuOnDeactivate);
-            this.MainPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMouseDragWindow);
+            this.toolbarPanel.Controls.Add(this.borderPanel);
+            this.toolbarPanel.Controls.Add(this.dividerPanel);
+            this.toolbarPanel.Controls.Add(this.separatorPanel);
+            this.toolbarPanel.Controls.Add(this.clearButton);
+            this.toolbarPanel.Controls.Add(this.menuButton);
+            this.toolbarPanel.Controls.Add(this.imageToggleButton);
+            this.toolbarPanel.Controls.Add(this.pieGraph);
+            resources.ApplyResources(this.toolbarPanel, ResourceLoader.LookupString(6968));
+            this.toolbarPanel.Name = ResourceLoader.LookupString(6968);
+            this.toolbarPanel.Click += new System.EventHandler(this.HideMenuOnDeactivate);
+            this.toolbarPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMouseDragWindow);
             // 
             // borderPanel
             // 
@@ -1016,8 +1016,8 @@ namespace Penelope
             this.separatorPanel.Controls.Add(this.previewBackPanel);
             this.separatorPanel.Controls.Add(this.headerPanel);
             this.separatorPanel.Controls.Add(this.heightLabel);
-            this.separatorPanel.Controls.Add(this.hintLabel);
-            this.separatorPanel.Controls.Add(this.keepAspectCheck);
+            this.separatorPanel.Controls.Add(this.widthLabel);
+            this.separatorPanel.Controls.Add(this.resizeCheckBox);
             this.separatorPanel.Controls.Add(this.approachComboBox);
             resources.ApplyResources(this.separatorPanel, ResourceLoader.LookupString(7444));
             this.separatorPanel.Name = ResourceLoader.LookupString(7444);
@@ -1158,30 +1158,30 @@ namespace Penelope
             this.heightLabel.MouseLeave += new System.EventHandler(this.UpdateWidthLabelAlternateColor);
             this.heightLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnCaptionMouseDown);
             // 
-            // hintLabel
+            // widthLabel
             // 
-            resources.ApplyResources(this.hintLabel, ResourceLoader.LookupString(6633));
-            this.hintLabel.Name = ResourceLoader.LookupString(6633);
-            this.hintLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(38), ConstantTable.aat(39), ConstantTable.aat(40));
-            this.hintLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(14902), ConstantTable.afb(8), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
-            this.hintLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6615));
-            this.hintLabel.Click += new System.EventHandler(this.ShowWidthLabelMenu);
-            this.hintLabel.MouseEnter += new System.EventHandler(this.UpdateHeightLabelDefaultColor);
-            this.hintLabel.MouseLeave += new System.EventHandler(this.UpdateHeightLabelAlternateColor);
-            this.hintLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMenuBarMouseDown);
+            resources.ApplyResources(this.widthLabel, ResourceLoader.LookupString(6633));
+            this.widthLabel.Name = ResourceLoader.LookupString(6633);
+            this.widthLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(38), ConstantTable.aat(39), ConstantTable.aat(40));
+            this.widthLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(14902), ConstantTable.afb(8), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
+            this.widthLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6615));
+            this.widthLabel.Click += new System.EventHandler(this.ShowWidthLabelMenu);
+            this.widthLabel.MouseEnter += new System.EventHandler(this.UpdateHeightLabelDefaultColor);
+            this.widthLabel.MouseLeave += new System.EventHandler(this.UpdateHeightLabelAlternateColor);
+            this.widthLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMenuBarMouseDown);
             // 
-            // keepAspectCheck
+            // resizeCheckBox
             // 
-            this.keepAspectCheck.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
-            this.keepAspectCheck.BackColor = System.Drawing.Color.Transparent;
-            this.keepAspectCheck.CausesValidation = false;
-            resources.ApplyResources(this.keepAspectCheck, ResourceLoader.LookupString(6705));
-            this.keepAspectCheck.DisabledColor = System.Drawing.Color.DimGray;
-            this.keepAspectCheck.ForeColor = System.Drawing.Color.FromArgb(ConstantTable.aat(38), ConstantTable.aat(39), ConstantTable.aat(40));
-            this.keepAspectCheck.HighlightColor = System.Drawing.Color.FromArgb(ConstantTable.aat(23), ConstantTable.aat(24), ConstantTable.aat(25));
-            this.keepAspectCheck.Name = ResourceLoader.LookupString(6705);
-            this.hintToolTip.SetToolTip(this.keepAspectCheck, resources.GetString(ResourceLoader.LookupString(7008)));
-            this.keepAspectCheck.CheckStatusChanged += new System.EventHandler(this.UpdateResizeControls);
+            this.resizeCheckBox.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
+            this.resizeCheckBox.BackColor = System.Drawing.Color.Transparent;
+            this.resizeCheckBox.CausesValidation = false;
+            resources.ApplyResources(this.resizeCheckBox, ResourceLoader.LookupString(6705));
+            this.resizeCheckBox.DisabledColor = System.Drawing.Color.DimGray;
+            this.resizeCheckBox.ForeColor = System.Drawing.Color.FromArgb(ConstantTable.aat(38), ConstantTable.aat(39), ConstantTable.aat(40));
+            this.resizeCheckBox.HighlightColor = System.Drawing.Color.FromArgb(ConstantTable.aat(23), ConstantTable.aat(24), ConstantTable.aat(25));
+            this.resizeCheckBox.Name = ResourceLoader.LookupString(6705);
+            this.hintToolTip.SetToolTip(this.resizeCheckBox, resources.GetString(ResourceLoader.LookupString(7008)));
+            this.resizeCheckBox.CheckStatusChanged += new System.EventHandler(this.UpdateResizeControls);
             // 
             // approachComboBox
             // 
@@ -1202,20 +1202,20 @@ namespace Penelope
             this.approachComboBox.MouseEnter += new System.EventHandler(this.FocusImageCombo);
             this.approachComboBox.MouseLeave += new System.EventHandler(this.FocusMainPanel);
             // 
-            // actionButton
+            // clearButton
             // 
-            this.actionButton.BackColor = System.Drawing.Color.Transparent;
-            this.actionButton.EnableAutoGrayScale = false;
-            resources.ApplyResources(this.actionButton, ResourceLoader.LookupString(7082));
-            this.actionButton.MouseDownStateImage = Penelope.Properties.Resources.GetBitmap26();
-            this.actionButton.MouseDownStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(7061))));
-            this.actionButton.MouseNormalStateImage = Penelope.Properties.Resources.GetBitmap27();
-            this.actionButton.MouseNormalStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(7157))));
-            this.actionButton.MouseOverStateImage = Penelope.Properties.Resources.GetBitmap28();
-            this.actionButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(7127))));
-            this.actionButton.Name = ResourceLoader.LookupString(7082);
-            this.hintToolTip.SetToolTip(this.actionButton, resources.GetString(ResourceLoader.LookupString(7223)));
-            this.actionButton.Click += new System.EventHandler(this.ResetView);
+            this.clearButton.BackColor = System.Drawing.Color.Transparent;
+            this.clearButton.EnableAutoGrayScale = false;
+            resources.ApplyResources(this.clearButton, ResourceLoader.LookupString(7082));
+            this.clearButton.MouseDownStateImage = Penelope.Properties.Resources.GetBitmap26();
+            this.clearButton.MouseDownStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(7061))));
+            this.clearButton.MouseNormalStateImage = Penelope.Properties.Resources.GetBitmap27();
+            this.clearButton.MouseNormalStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(7157))));
+            this.clearButton.MouseOverStateImage = Penelope.Properties.Resources.GetBitmap28();
+            this.clearButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(7127))));
+            this.clearButton.Name = ResourceLoader.LookupString(7082);
+            this.hintToolTip.SetToolTip(this.clearButton, resources.GetString(ResourceLoader.LookupString(7223)));
+            this.clearButton.Click += new System.EventHandler(this.ResetView);
             // 
             // menuButton
             // 
@@ -1271,76 +1271,76 @@ namespace Penelope
             this.pieGraph.TextOffset = new System.Drawing.Point(ConstantTable.aat(5), ConstantTable.aat(5));
             this.pieGraph.VisibleCounter = false;
             // 
-            // sortContextMenu
+            // formatContextMenu
             // 
-            this.sortContextMenu.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
-            this.sortMenuItems});
-            this.sortContextMenu.Palette = this.palette;
-            this.sortContextMenu.StateCommon.ControlInner.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(62), ConstantTable.aat(62), ConstantTable.aat(63));
-            this.sortContextMenu.StateCommon.ControlInner.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(57), ConstantTable.aat(57), ConstantTable.aat(4));
-            this.sortContextMenu.StateCommon.ControlInner.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
-            this.sortContextMenu.StateCommon.ControlOuter.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(80), ConstantTable.aat(80), ConstantTable.aat(79));
-            this.sortContextMenu.StateCommon.ControlOuter.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(82), ConstantTable.aat(82), ConstantTable.aat(1));
-            this.sortContextMenu.StateCommon.ControlOuter.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
-            this.sortContextMenu.StateCommon.ControlOuter.Border.Rounding = ConstantTable.aat(5);
-            this.sortContextMenu.StateCommon.ControlOuter.Border.Width = ConstantTable.aat(5);
-            this.sortContextMenu.StateCommon.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.White;
-            this.sortContextMenu.StateNormal.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
-            this.sortContextMenu.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.OnMenuDropDownClosed);
+            this.formatContextMenu.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.formatMenuItems});
+            this.formatContextMenu.Palette = this.palette;
+            this.formatContextMenu.StateCommon.ControlInner.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(62), ConstantTable.aat(62), ConstantTable.aat(63));
+            this.formatContextMenu.StateCommon.ControlInner.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(57), ConstantTable.aat(57), ConstantTable.aat(4));
+            this.formatContextMenu.StateCommon.ControlInner.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
+            this.formatContextMenu.StateCommon.ControlOuter.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(80), ConstantTable.aat(80), ConstantTable.aat(79));
+            this.formatContextMenu.StateCommon.ControlOuter.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(82), ConstantTable.aat(82), ConstantTable.aat(1));
+            this.formatContextMenu.StateCommon.ControlOuter.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
+            this.formatContextMenu.StateCommon.ControlOuter.Border.Rounding = ConstantTable.aat(5);
+            this.formatContextMenu.StateCommon.ControlOuter.Border.Width = ConstantTable.aat(5);
+            this.formatContextMenu.StateCommon.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.White;
+            this.formatContextMenu.StateNormal.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
+            this.formatContextMenu.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.OnMenuDropDownClosed);
             // 
-            // sortMenuItems
+            // formatMenuItems
             // 
-            this.sortMenuItems.ImageColumn = false;
-            this.sortMenuItems.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
-            this.ascendingMenuItem,
-            this.descendingMenuItem,
-            this.nameSortMenuItem,
-            this.dateSortMenuItem,
-            this.sizeSortMenuItem,
-            this.FormatItemFirst,
-            this.FormatItemSecond});
-            resources.ApplyResources(this.ascendingMenuItem, ResourceLoader.LookupString(9120));
-            this.ascendingMenuItem.Click += new System.EventHandler(this.SelectFirstImageFormat);
-            resources.ApplyResources(this.descendingMenuItem, ResourceLoader.LookupString(9128));
-            this.descendingMenuItem.Click += new System.EventHandler(this.SelectSecondImageFormat);
-            resources.ApplyResources(this.nameSortMenuItem, ResourceLoader.LookupString(7329));
-            this.nameSortMenuItem.Click += new System.EventHandler(this.SelectThirdImageFormat);
-            resources.ApplyResources(this.dateSortMenuItem, ResourceLoader.LookupString(7334));
-            this.dateSortMenuItem.Click += new System.EventHandler(this.SelectFourthImageFormat);
-            resources.ApplyResources(this.sizeSortMenuItem, ResourceLoader.LookupString(7342));
-            this.sizeSortMenuItem.Click += new System.EventHandler(this.SelectFifthImageFormat);
-            resources.ApplyResources(this.FormatItemFirst, ResourceLoader.LookupString(7319));
-            this.FormatItemFirst.Click += new System.EventHandler(this.HandleFormatItemFirstClick);
-            resources.ApplyResources(this.FormatItemSecond, ResourceLoader.LookupString(7324));
-            this.FormatItemSecond.Click += new System.EventHandler(this.HandleFormatItemSecondClick);
+            this.formatMenuItems.ImageColumn = false;
+            this.formatMenuItems.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.jpegMenuItem,
+            this.pngMenuItem,
+            this.bmpMenuItem,
+            this.gifMenuItem,
+            this.tiffMenuItem,
+            this.bpgMenuItem,
+            this.webpMenuItem});
+            resources.ApplyResources(this.jpegMenuItem, ResourceLoader.LookupString(9120));
+            this.jpegMenuItem.Click += new System.EventHandler(this.SelectFirstImageFormat);
+            resources.ApplyResources(this.pngMenuItem, ResourceLoader.LookupString(9128));
+            this.pngMenuItem.Click += new System.EventHandler(this.SelectSecondImageFormat);
+            resources.ApplyResources(this.bmpMenuItem, ResourceLoader.LookupString(7329));
+            this.bmpMenuItem.Click += new System.EventHandler(this.SelectThirdImageFormat);
+            resources.ApplyResources(this.gifMenuItem, ResourceLoader.LookupString(7334));
+            this.gifMenuItem.Click += new System.EventHandler(this.SelectFourthImageFormat);
+            resources.ApplyResources(this.tiffMenuItem, ResourceLoader.LookupString(7342));
+            this.tiffMenuItem.Click += new System.EventHandler(this.SelectFifthImageFormat);
+            resources.ApplyResources(this.bpgMenuItem, ResourceLoader.LookupString(7319));
+            this.bpgMenuItem.Click += new System.EventHandler(this.HandleFormatItemFirstClick);
+            resources.ApplyResources(this.webpMenuItem, ResourceLoader.LookupString(7324));
+            this.webpMenuItem.Click += new System.EventHandler(this.HandleFormatItemSecondClick);
             // 
-            // filterContextMenu
+            // approachContextMenu
             // 
-            this.filterContextMenu.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
-            this.filterMenuItems});
-            this.filterContextMenu.Palette = this.palette;
-            this.filterContextMenu.StateCommon.ControlInner.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(62), ConstantTable.aat(62), ConstantTable.aat(63));
-            this.filterContextMenu.StateCommon.ControlInner.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(57), ConstantTable.aat(57), ConstantTable.aat(4));
-            this.filterContextMenu.StateCommon.ControlInner.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
-            this.filterContextMenu.StateCommon.ControlOuter.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(80), ConstantTable.aat(80), ConstantTable.aat(79));
-            this.filterContextMenu.StateCommon.ControlOuter.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(82), ConstantTable.aat(82), ConstantTable.aat(1));
-            this.filterContextMenu.StateCommon.ControlOuter.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
-            this.filterContextMenu.StateCommon.ControlOuter.Border.Rounding = ConstantTable.aat(5);
-            this.filterContextMenu.StateCommon.ControlOuter.Border.Width = ConstantTable.aat(5);
-            this.filterContextMenu.StateCommon.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.White;
-            this.filterContextMenu.StateNormal.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
-            this.filterContextMenu.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.OnPaletteDropDownClosed);
+            this.approachContextMenu.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.approachMenuItems});
+            this.approachContextMenu.Palette = this.palette;
+            this.approachContextMenu.StateCommon.ControlInner.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(62), ConstantTable.aat(62), ConstantTable.aat(63));
+            this.approachContextMenu.StateCommon.ControlInner.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(57), ConstantTable.aat(57), ConstantTable.aat(4));
+            this.approachContextMenu.StateCommon.ControlInner.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
+            this.approachContextMenu.StateCommon.ControlOuter.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(80), ConstantTable.aat(80), ConstantTable.aat(79));
+            this.approachContextMenu.StateCommon.ControlOuter.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(82), ConstantTable.aat(82), ConstantTable.aat(1));
+            this.approachContextMenu.StateCommon.ControlOuter.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
+            this.approachContextMenu.StateCommon.ControlOuter.Border.Rounding = ConstantTable.aat(5);
+            this.approachContextMenu.StateCommon.ControlOuter.Border.Width = ConstantTable.aat(5);
+            this.approachContextMenu.StateCommon.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.White;
+            this.approachContextMenu.StateNormal.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
+            this.approachContextMenu.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.OnPaletteDropDownClosed);
             // 
-            // filterMenuItems
+            // approachMenuItems
             // 
-            this.filterMenuItems.ImageColumn = false;
-            this.filterMenuItems.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
-            this.allFilesMenuItem,
-            this.fitMenuItem});
-            resources.ApplyResources(this.allFilesMenuItem, ResourceLoader.LookupString(7300));
-            this.allFilesMenuItem.Click += new System.EventHandler(this.RefreshResizeFields);
-            resources.ApplyResources(this.fitMenuItem, ResourceLoader.LookupString(7408));
-            this.fitMenuItem.Click += new System.EventHandler(this.ApplyResizeApproach);
+            this.approachMenuItems.ImageColumn = false;
+            this.approachMenuItems.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.absoluteMenuItem,
+            this.relativeMenuItem});
+            resources.ApplyResources(this.absoluteMenuItem, ResourceLoader.LookupString(7300));
+            this.absoluteMenuItem.Click += new System.EventHandler(this.RefreshResizeFields);
+            resources.ApplyResources(this.relativeMenuItem, ResourceLoader.LookupString(7408));
+            this.relativeMenuItem.Click += new System.EventHandler(this.ApplyResizeApproach);
             // 
             // thumbnailColumn
             // 
@@ -1375,7 +1375,7 @@ namespace Penelope
             // labelContextMenu
             // 
             this.labelContextMenu.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
-            this.pathMenuItems});
+            this.presetSizeMenuItems});
             this.labelContextMenu.Palette = this.palette;
             this.labelContextMenu.StateCommon.ControlInner.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(62), ConstantTable.aat(62), ConstantTable.aat(63));
             this.labelContextMenu.StateCommon.ControlInner.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(57), ConstantTable.aat(57), ConstantTable.aat(4));
@@ -1388,37 +1388,37 @@ namespace Penelope
             this.labelContextMenu.StateCommon.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.White;
             this.labelContextMenu.StateNormal.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
             // 
-            // pathMenuItems
+            // presetSizeMenuItems
             // 
-            this.pathMenuItems.ImageColumn = false;
-            this.pathMenuItems.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
-            this.cutMenuItem,
-            this.pasteMenuItem,
-            this.deleteMenuItem,
-            this.renameMenuItem,
-            this.openMenuItem,
-            this.openFolderMenuItem,
-            this.propertiesMenuItem,
-            this.refreshMenuItem,
-            this.selectAllMenuItem});
-            resources.ApplyResources(this.cutMenuItem, ResourceLoader.LookupString(9096));
-            this.cutMenuItem.Click += new System.EventHandler(this.HandlePresetSize1Click);
-            resources.ApplyResources(this.pasteMenuItem, ResourceLoader.LookupString(9203));
-            this.pasteMenuItem.Click += new System.EventHandler(this.OnPresetSizeChanged);
-            resources.ApplyResources(this.deleteMenuItem, ResourceLoader.LookupString(9209));
-            this.deleteMenuItem.Click += new System.EventHandler(this.HandlePresetSize2Click);
-            resources.ApplyResources(this.renameMenuItem, ResourceLoader.LookupString(9214));
-            this.renameMenuItem.Click += new System.EventHandler(this.HandlePresetSize3Click);
-            resources.ApplyResources(this.openMenuItem, ResourceLoader.LookupString(9188));
-            this.openMenuItem.Click += new System.EventHandler(this.HandlePresetSize7Click);
-            resources.ApplyResources(this.openFolderMenuItem, ResourceLoader.LookupString(9196));
-            this.openFolderMenuItem.Click += new System.EventHandler(this.HandlePresetSize4Click);
-            resources.ApplyResources(this.propertiesMenuItem, ResourceLoader.LookupString(9172));
-            this.propertiesMenuItem.Click += new System.EventHandler(this.HandlePresetSize6Click);
-            resources.ApplyResources(this.refreshMenuItem, ResourceLoader.LookupString(9180));
-            this.refreshMenuItem.Click += new System.EventHandler(this.HandlePresetSize5Click);
-            resources.ApplyResources(this.selectAllMenuItem, ResourceLoader.LookupString(9156));
-            this.selectAllMenuItem.Click += new System.EventHandler(this.HandlePresetSize8Click);
+            this.presetSizeMenuItems.ImageColumn = false;
+            this.presetSizeMenuItems.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.dci4kMenuItem,
+            this.uhd4kMenuItem,
+            this.fhdMenuItem,
+            this.hdMenuItem,
+            this.wvgaMenuItem,
+            this.qxgaMenuItem,
+            this.uxgaMenuItem,
+            this.sxgaMenuItem,
+            this.xgaMenuItem});
+            resources.ApplyResources(this.dci4kMenuItem, ResourceLoader.LookupString(9096));
+            this.dci4kMenuItem.Click += new System.EventHandler(this.HandlePresetSize1Click);
+            resources.ApplyResources(this.uhd4kMenuItem, ResourceLoader.LookupString(9203));
+            this.uhd4kMenuItem.Click += new System.EventHandler(this.OnPresetSizeChanged);
+            resources.ApplyResources(this.fhdMenuItem, ResourceLoader.LookupString(9209));
+            this.fhdMenuItem.Click += new System.EventHandler(this.HandlePresetSize2Click);
+            resources.ApplyResources(this.hdMenuItem, ResourceLoader.LookupString(9214));
+            this.hdMenuItem.Click += new System.EventHandler(this.HandlePresetSize3Click);
+            resources.ApplyResources(this.wvgaMenuItem, ResourceLoader.LookupString(9188));
+            this.wvgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize7Click);
+            resources.ApplyResources(this.qxgaMenuItem, ResourceLoader.LookupString(9196));
+            this.qxgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize4Click);
+            resources.ApplyResources(this.uxgaMenuItem, ResourceLoader.LookupString(9172));
+            this.uxgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize6Click);
+            resources.ApplyResources(this.sxgaMenuItem, ResourceLoader.LookupString(9180));
+            this.sxgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize5Click);
+            resources.ApplyResources(this.xgaMenuItem, ResourceLoader.LookupString(9156));
+            this.xgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize8Click);
             // 
             // actionColumn
             // 
@@ -1433,7 +1433,7 @@ namespace Penelope
             // SideContextMenu
             // 
             this.SideContextMenu.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
-            this.viewMenuItems});
+            this.sideMenuItems});
             this.SideContextMenu.Palette = this.palette;
             this.SideContextMenu.StateCommon.ControlInner.Back.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(62), ConstantTable.aat(62), ConstantTable.aat(63));
             this.SideContextMenu.StateCommon.ControlInner.Border.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(57), ConstantTable.aat(57), ConstantTable.aat(4));
@@ -1447,22 +1447,22 @@ namespace Penelope
             this.SideContextMenu.StateNormal.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
             this.SideContextMenu.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.OnSideMenuClosed);
             // 
-            // viewMenuItems
+            // sideMenuItems
             // 
-            this.viewMenuItems.ImageColumn = false;
-            this.viewMenuItems.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
-            this.SideItemOne,
-            this.SideItemTwo,
-            this.SideItemThree,
-            this.SideItemFour});
-            resources.ApplyResources(this.SideItemOne, ResourceLoader.LookupString(7198));
-            this.SideItemOne.Click += new System.EventHandler(this.HandleSideItemOneClick);
-            resources.ApplyResources(this.SideItemTwo, ResourceLoader.LookupString(7182));
-            this.SideItemTwo.Click += new System.EventHandler(this.HandleSideItemTwoClick);
-            resources.ApplyResources(this.SideItemThree, ResourceLoader.LookupString(7265));
-            this.SideItemThree.Click += new System.EventHandler(this.HandleSideItemThreeClick);
-            resources.ApplyResources(this.SideItemFour, ResourceLoader.LookupString(7276));
-            this.SideItemFour.Click += new System.EventHandler(this.HandleSideItemFourClick);
+            this.sideMenuItems.ImageColumn = false;
+            this.sideMenuItems.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.longSideMenuItem,
+            this.shortSideMenuItem,
+            this.widthSideMenuItem,
+            this.heightSideMenuItem});
+            resources.ApplyResources(this.longSideMenuItem, ResourceLoader.LookupString(7198));
+            this.longSideMenuItem.Click += new System.EventHandler(this.HandleSideItemOneClick);
+            resources.ApplyResources(this.shortSideMenuItem, ResourceLoader.LookupString(7182));
+            this.shortSideMenuItem.Click += new System.EventHandler(this.HandleSideItemTwoClick);
+            resources.ApplyResources(this.widthSideMenuItem, ResourceLoader.LookupString(7265));
+            this.widthSideMenuItem.Click += new System.EventHandler(this.HandleSideItemThreeClick);
+            resources.ApplyResources(this.heightSideMenuItem, ResourceLoader.LookupString(7276));
+            this.heightSideMenuItem.Click += new System.EventHandler(this.HandleSideItemFourClick);
             resources.ApplyResources(this.thumbViewMenuItem, ResourceLoader.LookupString(7258));
             // 
             // PenelopeForm
@@ -1505,8 +1505,8 @@ namespace Penelope
             ((System.ComponentModel.ISupportInitialize)(this.FileGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pageDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pageTable)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.MainPanel)).EndInit();
-            this.MainPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.toolbarPanel)).EndInit();
+            this.toolbarPanel.ResumeLayout(false);
             this.borderPanel.ResumeLayout(false);
             this.borderPanel.PerformLayout();
             this.dividerPanel.ResumeLayout(false);

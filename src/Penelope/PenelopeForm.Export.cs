@@ -75,14 +75,14 @@ namespace Penelope
 
         /// <summary>
         /// Returns how many items may run at once. There are two separate tables, one used while
-        /// IsMenuOpen() is true and one otherwise. The count argument matters only in the first,
+        /// IsAlternateMode() is true and one otherwise. The count argument matters only in the first,
         /// for output format 1.
         /// </summary>
         private int CalculateParallelism(int count)
         {
             int limit = 1;
 
-            if (this.IsMenuOpen())
+            if (this.IsAlternateMode())
             {
                 if (this.processorCount == ConstantTable.aat(11))
                 {

@@ -69,13 +69,13 @@ namespace Penelope
                         }
                         break;
                 }
-                Prog.StartInfo.Arguments += " " + lastIndex + " ";
-                if (isLoggingEnabled)
+                Prog.StartInfo.Arguments += " " + webpQuality + " ";
+                if (webpLossless)
                     Prog.StartInfo.Arguments += "-YComponent ";
-                if (isAnimated)
+                if (webpAutoFilter)
                     Prog.StartInfo.Arguments += "-forceJpeg ";
                 Prog.StartInfo.Arguments += "-ExportSmall ";
-                // Both paths are quoted so spaces survive. With Photo, index 3 and only isAnimated
+                // Both paths are quoted so spaces survive. With Photo, index 3 and only webpAutoFilter
                 // set, the arguments are ` Photo 3 -forceJpeg -ExportSmall  "src" "temp" `.
                 Prog.StartInfo.Arguments += " \"" + source + "\"";
                 Prog.StartInfo.Arguments += " \"" + temp + "\" ";
@@ -350,7 +350,7 @@ namespace Penelope
             // This sets the same cancel flag as the toggle button.
             this.isCancelRequested = true;
             this.imageToggleButton.EnabledButton = false;
-            this.actionButton.EnabledButton = false;
+            this.clearButton.EnabledButton = false;
             this.detailsPanel.Visible = true;
             this.pieGraph.Reset();
             this.SetStatusText(this.footerText);

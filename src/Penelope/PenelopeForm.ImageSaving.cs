@@ -602,12 +602,12 @@ namespace Penelope
 				"VXN_" + Path.GetRandomFileName());
 
 				process.StartInfo.FileName = "vectrosity.exe";
-				process.StartInfo.Arguments = "-q " + ProcessSlot + " ";
+				process.StartInfo.Arguments = "-q " + bpgQuality + " ";
 
-				if (AppendExtraArguments == true)
+				if (bpgLossless == true)
 					process.StartInfo.Arguments += "--jpgbg ";
 
-				process.StartInfo.Arguments += "-t " + WorkerCount + " ";
+				process.StartInfo.Arguments += "-t " + bpgCompressLevel + " ";
 
 				// tempPath = generated file, inPath = loaded file
 				process.StartInfo.Arguments += "-o \"" + tempPath + "\" ";

@@ -76,13 +76,13 @@ namespace Penelope
         private void HandleFormatItemFirstClick(object sender, EventArgs e)
         {
             // The combo shows the clicked item's own text, so renaming the item changes the label.
-            this.FormatComboBox.ContentValue = this.FormatItemFirst.Text;
+            this.FormatComboBox.ContentValue = this.bpgMenuItem.Text;
             Config.Instance.ImageFormat = Config.FormatType.BPG;
         }
 
         private void HandleFormatItemSecondClick(object sender, EventArgs e)
         {
-            this.FormatComboBox.ContentValue = this.FormatItemSecond.Text;
+            this.FormatComboBox.ContentValue = this.webpMenuItem.Text;
             Config.Instance.ImageFormat = Config.FormatType.WEBP;
         }
 
@@ -92,28 +92,28 @@ namespace Penelope
         private void HandleSideItemOneClick(object sender, EventArgs e)
         {
             Config.Instance.PredefinedSideBase = Config.PredefinedSide.LongSide;
-            this.SideComboBox.ContentValue = this.SideItemOne.Text;
+            this.SideComboBox.ContentValue = this.longSideMenuItem.Text;
             this.RefreshGridAsync();
         }
 
         private void HandleSideItemTwoClick(object sender, EventArgs e)
         {
             Config.Instance.PredefinedSideBase = Config.PredefinedSide.ShortSide;
-            this.SideComboBox.ContentValue = this.SideItemTwo.Text;
+            this.SideComboBox.ContentValue = this.shortSideMenuItem.Text;
             this.RefreshGridAsync();
         }
 
         private void HandleSideItemThreeClick(object sender, EventArgs e)
         {
             Config.Instance.PredefinedSideBase = Config.PredefinedSide.Width;
-            this.SideComboBox.ContentValue = this.SideItemThree.Text;
+            this.SideComboBox.ContentValue = this.widthSideMenuItem.Text;
             this.RefreshGridAsync();
         }
 
         private void HandleSideItemFourClick(object sender, EventArgs e)
         {
             Config.Instance.PredefinedSideBase = Config.PredefinedSide.Height;
-            this.SideComboBox.ContentValue = this.SideItemFour.Text;
+            this.SideComboBox.ContentValue = this.heightSideMenuItem.Text;
             this.RefreshGridAsync();
         }
 
@@ -138,7 +138,7 @@ namespace Penelope
 
         private void FocusMainPanel2(object sender, EventArgs e)
         {
-            this.MainPanel.Select();
+            this.toolbarPanel.Select();
         }
 
         private void HandleSlideMenuMouseUp(object sender, MouseEventArgs e)
@@ -166,16 +166,16 @@ namespace Penelope
                     context.Path = (String)this.FileGrid.Rows[i].Cells[(int)AppColumnIndexList.FileFormatPath].Value;
                 }
 
-                // A missing file returns before the row index is set or ProcessButton is disabled,
+                // A missing file returns before the row index is set or previewApplyButton is disabled,
                 // so the form keeps its previous state.
                 if (false == File.Exists(context.Path))
                 {
                     return;
                 }
-                this.SetRowIndex(i);
+                this.SetPreviewRowIndex(i);
 
-                // Nothing in this method turns ProcessButton back on once it is disabled here.
-                this.ProcessButton.EnabledButton = false;
+                // Nothing in this method turns previewApplyButton back on once it is disabled here.
+                this.previewApplyButton.EnabledButton = false;
 
                 // The load runs through VXNAsync.AsyncExecuter, so context must already carry the
                 // form and the path it needs.

@@ -81,14 +81,14 @@ namespace Penelope
             }
         }
 
-        private int GetRowIndex()
+        private int GetPreviewRowIndex()
         {
-            return this.scrollStep;
+            return this.previewRowIndex;
         }
 
-        private void SetRowIndex(int value)
+        private void SetPreviewRowIndex(int value)
         {
-            this.scrollStep = value;
+            this.previewRowIndex = value;
         }
 
         private void LoadSelectedImage(object sender, DataGridViewCellEventArgs e)
@@ -127,8 +127,8 @@ namespace Penelope
 
                 // The row index is stored and processing is disabled before the slide starts,
                 // while the image still loads.
-                this.SetRowIndex(e.RowIndex);
-                this.ProcessButton.EnabledButton = false;
+                this.SetPreviewRowIndex(e.RowIndex);
+                this.previewApplyButton.EnabledButton = false;
 
                 this.ExecuteLayoutChange(1, new Action(loader.LoadImageAsync));
             }
@@ -202,18 +202,18 @@ namespace Penelope
 
         private void UpdateResizeControls(object sender, EventArgs e)
         {
-            // The keepAspectCheck box switches resizing as a whole and every control that depends
+            // The resizeCheckBox box switches resizing as a whole and every control that depends
             // on it.
-            Config.Instance.EnableResize = this.keepAspectCheck.Checked;
+            Config.Instance.EnableResize = this.resizeCheckBox.Checked;
 
-            this.previewBackPanel.Enabled = this.keepAspectCheck.Checked;
-            this.approachComboBox.Enabled = this.keepAspectCheck.Checked;
-            this.bottomPanel.Enabled = this.keepAspectCheck.Checked;
-            this.keepAspectCheckBox.Enabled = this.keepAspectCheck.Checked;
+            this.previewBackPanel.Enabled = this.resizeCheckBox.Checked;
+            this.approachComboBox.Enabled = this.resizeCheckBox.Checked;
+            this.bottomPanel.Enabled = this.resizeCheckBox.Checked;
+            this.keepAspectCheckBox.Enabled = this.resizeCheckBox.Checked;
 
             // SideComboBox is enabled only when resizing is on, the approach is not Manual, and
             // keepAspectCheckBox is checked.
-            if (this.keepAspectCheck.Checked)
+            if (this.resizeCheckBox.Checked)
             {
                 if (Config.Instance.ResizeApproach == Config.Approach.Relative)
                 {
@@ -268,7 +268,7 @@ namespace Penelope
         {
             Config.Instance.ResizeApproach = Config.Approach.Relative;
 
-            this.approachComboBox.ContentValue = this.fitMenuItem.Text;
+            this.approachComboBox.ContentValue = this.relativeMenuItem.Text;
             this.SideComboBox.Enabled = false;
 
             this.RefreshResizeLabels();
@@ -337,7 +337,7 @@ namespace Penelope
             Point point = this.FormatComboBox.Parent.PointToScreen(this.FormatComboBox.Location);
             // The menu opens just below the combo box.
             point.Y = point.Y + this.FormatComboBox.Height;
-            this.sortContextMenu.Show(this.FormatComboBox, point);
+            this.formatContextMenu.Show(this.FormatComboBox, point);
         }
 
         /// <summary>
@@ -346,35 +346,35 @@ namespace Penelope
         /// </summary>
         private void SelectFirstImageFormat(object sender, EventArgs e)
         {
-            this.FormatComboBox.ContentValue = this.ascendingMenuItem.Text;
+            this.FormatComboBox.ContentValue = this.jpegMenuItem.Text;
 
             Config.Instance.ImageFormat = Config.FormatType.JPEG;
         }
 
         private void SelectSecondImageFormat(object sender, EventArgs e)
         {
-            this.FormatComboBox.ContentValue = this.descendingMenuItem.Text;
+            this.FormatComboBox.ContentValue = this.pngMenuItem.Text;
 
             Config.Instance.ImageFormat = Config.FormatType.PNG;
         }
 
         private void SelectThirdImageFormat(object sender, EventArgs e)
         {
-            this.FormatComboBox.ContentValue = this.nameSortMenuItem.Text;
+            this.FormatComboBox.ContentValue = this.bmpMenuItem.Text;
 
             Config.Instance.ImageFormat = Config.FormatType.BMP;
         }
 
         private void SelectFourthImageFormat(object sender, EventArgs e)
         {
-            this.FormatComboBox.ContentValue = this.dateSortMenuItem.Text;
+            this.FormatComboBox.ContentValue = this.gifMenuItem.Text;
 
             Config.Instance.ImageFormat = Config.FormatType.GIF;
         }
 
         private void SelectFifthImageFormat(object sender, EventArgs e)
         {
-            this.FormatComboBox.ContentValue = this.sizeSortMenuItem.Text;
+            this.FormatComboBox.ContentValue = this.tiffMenuItem.Text;
             Config.Instance.ImageFormat = Config.FormatType.TIFF;
         }
 
@@ -382,7 +382,7 @@ namespace Penelope
         {
             Config.Instance.ResizeApproach = Config.Approach.Absolute;
 
-            this.approachComboBox.ContentValue = this.allFilesMenuItem.Text;
+            this.approachComboBox.ContentValue = this.absoluteMenuItem.Text;
 
             if (this.keepAspectCheckBox.Checked)
             {
@@ -424,7 +424,7 @@ namespace Penelope
             }
 
             this.heightLabel.Text = heightText;
-            this.hintLabel.Text = hintText;
+            this.widthLabel.Text = hintText;
         }
 
         private void OnPaletteDropDownClosed(object sender, ToolStripDropDownClosedEventArgs e)

@@ -73,7 +73,7 @@ namespace Penelope
 
             this.slideMenu.OverBackColor = color;
 
-            this.keepAspectCheck.HighlightColor = color;
+            this.resizeCheckBox.HighlightColor = color;
             this.formatCheckBox.HighlightColor = color;
             this.keepAspectCheckBox.HighlightColor = color;
             this.FormatComboBox.HighlightColor = color;
@@ -82,7 +82,7 @@ namespace Penelope
 
             // These calls come after every HighlightColor assignment so each refresh sees the new
             // colour.
-            this.keepAspectCheck.ColorForceUpdate();
+            this.resizeCheckBox.ColorForceUpdate();
             this.formatCheckBox.ColorForceUpdate();
             this.keepAspectCheckBox.ColorForceUpdate();
             this.FormatComboBox.ColorForceUpdate();
@@ -98,7 +98,7 @@ namespace Penelope
         private void OnFormLoad(object sender, EventArgs e)
         {
             this.imageToggleButton.EnabledButton = false;
-            this.actionButton.EnabledButton = false;
+            this.clearButton.EnabledButton = false;
 
             // Settings must load first, because the window bounds below are read from
             // Config.Instance.
@@ -171,11 +171,11 @@ namespace Penelope
                 this.widthTextBox.Text = Config.Instance.ResizeWidthAbsolute.ToString();
                 this.isActive = false;
 
-                this.approachComboBox.ContentValue = this.allFilesMenuItem.Text;
+                this.approachComboBox.ContentValue = this.absoluteMenuItem.Text;
             }
             else
             {
-                this.approachComboBox.ContentValue = this.fitMenuItem.Text;
+                this.approachComboBox.ContentValue = this.relativeMenuItem.Text;
 
                 if (Config.Instance.KeepAspectRatio)
                 {
@@ -190,7 +190,7 @@ namespace Penelope
                 this.isActive = false;
             }
 
-            this.keepAspectCheck.Checked = Config.Instance.EnableResize;
+            this.resizeCheckBox.Checked = Config.Instance.EnableResize;
             this.keepAspectCheckBox.Checked = Config.Instance.KeepAspectRatio;
             this.formatCheckBox.Checked = Config.Instance.EnableFormat;
             this.FormatComboBox.ContentValue = Config.Instance.ImageFormat.ToString();
@@ -199,16 +199,16 @@ namespace Penelope
             switch (Config.Instance.PredefinedSideBase)
             {
                 case Config.PredefinedSide.LongSide:
-                    this.SideComboBox.ContentValue = this.SideItemOne.Text;
+                    this.SideComboBox.ContentValue = this.longSideMenuItem.Text;
                     break;
                 case Config.PredefinedSide.ShortSide:
-                    this.SideComboBox.ContentValue = this.SideItemTwo.Text;
+                    this.SideComboBox.ContentValue = this.shortSideMenuItem.Text;
                     break;
                 case Config.PredefinedSide.Width:
-                    this.SideComboBox.ContentValue = this.SideItemThree.Text;
+                    this.SideComboBox.ContentValue = this.widthSideMenuItem.Text;
                     break;
                 case Config.PredefinedSide.Height:
-                    this.SideComboBox.ContentValue = this.SideItemFour.Text;
+                    this.SideComboBox.ContentValue = this.heightSideMenuItem.Text;
                     break;
             }
 
@@ -223,9 +223,9 @@ namespace Penelope
 
         private void SetControlsEnabled(bool enabled)
         {
-            this.actionButton.EnabledButton = enabled;
+            this.clearButton.EnabledButton = enabled;
             this.formatCheckBox.Enabled = enabled;
-            this.keepAspectCheck.Enabled = enabled;
+            this.resizeCheckBox.Enabled = enabled;
             this.keepAspectCheckBox.Enabled = enabled;
             this.heightTextBox.Enabled = enabled;
             this.widthTextBox.Enabled = enabled;
@@ -234,16 +234,16 @@ namespace Penelope
 
         private void CheckKeySequence(int keyCode)
         {
-            this.stateHistory.Push(keyCode);
+            this.keyHistory.Push(keyCode);
 
             // Fewer than ten recorded keys cannot complete the sequence. The stack is never
             // cleared here, so older presses stay below the ten compared.
-            if (this.stateHistory.Count < 10) { return; }
+            if (this.keyHistory.Count < 10) { return; }
 
             // Pops run on a deep copy so the stored history keeps its entries. The stack yields
             // the newest key first, so this matches the typed order Up, Up, Down, Down, Left,
             // Right, Left, Right, B, A. && stops at the first mismatch.
-            var history = (Stack<int>)VXNObjectCopyUtil.DeepCopy(this.stateHistory);
+            var history = (Stack<int>)VXNObjectCopyUtil.DeepCopy(this.keyHistory);
 
             if (history.Pop() == (int)Keys.A
                 && history.Pop() == (int)Keys.B
@@ -256,17 +256,17 @@ namespace Penelope
                 && history.Pop() == (int)Keys.Up
                 && history.Pop() == (int)Keys.Up)
             {
-                ApplyCurrentTheme();
+                ToggleAlternateMode();
             }
         }
 
-        private void ApplyCurrentTheme()
+        private void ToggleAlternateMode()
         {
             // This flips the menu state, and the check below reads the value just set: opening
             // applies the alternate theme and closing restores the base one.
-            SetMenuOpen(!IsMenuOpen());
+            SetAlternateMode(!IsAlternateMode());
 
-            if (IsMenuOpen())
+            if (IsAlternateMode())
             {
                 this.TextExtra = ResourceLoader.LookupString(8519);
                 BurstTheme(Color.FromArgb(ConstantTable.aat(79), ConstantTable.aat(80), 37));

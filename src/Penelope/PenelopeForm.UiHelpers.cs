@@ -149,7 +149,7 @@ namespace Penelope
 					}
 
 					form.imageToggleButton.EnabledButton = true;
-					form.actionButton.EnabledButton = true;
+					form.clearButton.EnabledButton = true;
 					// Selects and scrolls to the first row in sorted order.
 					grid.Rows[ 0 ].Selected = true;
 					grid.FirstDisplayedScrollingRowIndex = 0;
@@ -231,8 +231,8 @@ namespace Penelope
 			/// </summary>
 			private void ShowSecondControl()
 			{
-				Form.actionButton.Visible = true;
-				Form.actionButton.EnabledButton = false;
+				Form.clearButton.Visible = true;
+				Form.clearButton.EnabledButton = false;
 			}
 		}
 

@@ -60,7 +60,7 @@ namespace Penelope
 		private volatile int fileNameCounter;
 		private Stopwatch elapsedTimer;
 		private Config.PresetFormat presetFormat;
-		private Stack<int> stateHistory;
+		private Stack<int> keyHistory;
 		private volatile int totalItems;
 		private volatile int completedItems;
 		private VXNParallelProcessor<FileItem> parallelProcessor;
@@ -77,18 +77,18 @@ namespace Penelope
 		private static bool autoOptimize;
 		private static bool PngInterlace;
 		private static bool SkipPropertyItems;
-		private static bool isGridReady;
+		private static bool progressiveMode;
 		private static bool IgnoreColorContexts;
-		private static bool confirmOnExit;
-		private static int ProcessSlot;
-		private static int WorkerCount;
-		private static bool AppendExtraArguments;
+		private static bool overwriteDirectory;
+		private static int bpgQuality;
+		private static int bpgCompressLevel;
+		private static bool bpgLossless;
 		private static bool ResizeEnabled;
-		private static int lastIndex;
-		private static bool isLoggingEnabled;
-		private static bool isAnimated;
-		private static bool convertToPng;
-		private static bool gifOptimizeLossy;
+		private static int webpQuality;
+		private static bool webpLossless;
+		private static bool webpAutoFilter;
+		private static bool lossyMode;
+		private static bool gifInterlace;
 		public object namelock;
 		private DataGridViewCellStyle headerCellStyle;
 		private static IntParam compressionParams;
@@ -126,7 +126,7 @@ namespace Penelope
 		private DataColumn pathColumn;
 		private DataSet pageDataSet;
 		private KryptonDataGridView FileGrid;
-		private KryptonPanel MainPanel;
+		private KryptonPanel toolbarPanel;
 		private KryptonLabel titleLabel;
 		private KryptonPanel detailsPanel;
 		private KryptonPanel mainPanel;
@@ -138,21 +138,21 @@ namespace Penelope
 		private DataColumn typeColumn;
 		private VXBPieGraph pieGraph;
 		private VXNImageButton imageToggleButton;
-		private VXNImageButton actionButton;
+		private VXNImageButton clearButton;
 		private Panel headerPanel;
 		private KryptonLabel statusLabel;
 		private ToolTip hintToolTip;
 		private KryptonPanel detailsPanel2;
 		private KryptonPanel previewPanel;
-		private VXNImageButton zoomInButton;
-		private VXNImageButton zoomOutButton;
+		private VXNImageButton previewCloseButton;
+		private VXNImageButton previewMenuButton;
 		private Panel splitPanel;
 		private KryptonLabel infoLabel;
 		private DataColumn ratingColumn;
 		private DataColumn scoreColumn;
 		private DataColumn flagColumn;
 		private VXNCheckBox keepAspectCheckBox;
-		private VXNCheckBox keepAspectCheck;
+		private VXNCheckBox resizeCheckBox;
 		private KryptonTextBox widthTextBox;
 		private VXNCheckBox formatCheckBox;
 		private Panel leftPanel;
@@ -165,20 +165,20 @@ namespace Penelope
 		private Panel borderPanel;
 		private Panel shadowPanel;
 		private VXNComboBox FormatComboBox;
-		private KryptonContextMenu sortContextMenu;
-		private KryptonContextMenuItems sortMenuItems;
-		private KryptonContextMenuItem ascendingMenuItem;
-		private KryptonContextMenuItem descendingMenuItem;
-		private KryptonContextMenuItem nameSortMenuItem;
-		private KryptonContextMenuItem dateSortMenuItem;
-		private KryptonContextMenuItem sizeSortMenuItem;
+		private KryptonContextMenu formatContextMenu;
+		private KryptonContextMenuItems formatMenuItems;
+		private KryptonContextMenuItem jpegMenuItem;
+		private KryptonContextMenuItem pngMenuItem;
+		private KryptonContextMenuItem bmpMenuItem;
+		private KryptonContextMenuItem gifMenuItem;
+		private KryptonContextMenuItem tiffMenuItem;
 		private VXNComboBox approachComboBox;
-		private KryptonContextMenu filterContextMenu;
-		private KryptonContextMenuItems filterMenuItems;
-		private KryptonContextMenuItem allFilesMenuItem;
-		private KryptonContextMenuItem fitMenuItem;
+		private KryptonContextMenu approachContextMenu;
+		private KryptonContextMenuItems approachMenuItems;
+		private KryptonContextMenuItem absoluteMenuItem;
+		private KryptonContextMenuItem relativeMenuItem;
 		private KryptonContextMenuImageSelect menuImageSelect;
-		private KryptonLabel hintLabel;
+		private KryptonLabel widthLabel;
 		private DataColumn widthColumn;
 		private DataColumn heightColumn;
 		private DataColumn depthColumn;
@@ -192,8 +192,8 @@ namespace Penelope
 		private KryptonLabel sizeLabel;
 		private KryptonLabel rotationLabel;
 		private KryptonLabel brightnessLabel;
-		private VXNImageButton ProcessButton;
-		private VXNSwitch autoPreviewSwitch;
+		private VXNImageButton previewApplyButton;
+		private VXNSwitch transparencySwitch;
 		private DataGridViewImageColumn iconColumn;
 		private DataGridViewImageColumn badgeColumn;
 		private Panel previewBackPanel;
@@ -203,26 +203,26 @@ namespace Penelope
 		private KryptonLabel searchLabel;
 		private KryptonTextBox heightTextBox;
 		private KryptonContextMenu labelContextMenu;
-		private KryptonContextMenuItems pathMenuItems;
-		private KryptonContextMenuItem cutMenuItem;
-		private KryptonContextMenuItem pasteMenuItem;
-		private KryptonContextMenuItem deleteMenuItem;
-		private KryptonContextMenuItem renameMenuItem;
-		private KryptonContextMenuItem openMenuItem;
-		private KryptonContextMenuItem openFolderMenuItem;
-		private KryptonContextMenuItem propertiesMenuItem;
-		private KryptonContextMenuItem refreshMenuItem;
-		private KryptonContextMenuItem selectAllMenuItem;
+		private KryptonContextMenuItems presetSizeMenuItems;
+		private KryptonContextMenuItem dci4kMenuItem;
+		private KryptonContextMenuItem uhd4kMenuItem;
+		private KryptonContextMenuItem fhdMenuItem;
+		private KryptonContextMenuItem hdMenuItem;
+		private KryptonContextMenuItem wvgaMenuItem;
+		private KryptonContextMenuItem qxgaMenuItem;
+		private KryptonContextMenuItem uxgaMenuItem;
+		private KryptonContextMenuItem sxgaMenuItem;
+		private KryptonContextMenuItem xgaMenuItem;
 		private DataGridViewImageColumn actionColumn;
-		private KryptonContextMenuItem FormatItemFirst;
-		private KryptonContextMenuItem FormatItemSecond;
+		private KryptonContextMenuItem bpgMenuItem;
+		private KryptonContextMenuItem webpMenuItem;
 		private VXNComboBox SideComboBox;
 		private KryptonContextMenu SideContextMenu;
-		private KryptonContextMenuItems viewMenuItems;
-		private KryptonContextMenuItem SideItemOne;
-		private KryptonContextMenuItem SideItemTwo;
-		private KryptonContextMenuItem SideItemThree;
-		private KryptonContextMenuItem SideItemFour;
+		private KryptonContextMenuItems sideMenuItems;
+		private KryptonContextMenuItem longSideMenuItem;
+		private KryptonContextMenuItem shortSideMenuItem;
+		private KryptonContextMenuItem widthSideMenuItem;
+		private KryptonContextMenuItem heightSideMenuItem;
 		private KryptonContextMenuItem thumbViewMenuItem;
 		private VXNImageButton PreviousButton;
 		private VXNImageButton NextButton;
@@ -247,9 +247,9 @@ namespace Penelope
 		private DataGridViewTextBoxColumn keywordsColumn;
 		private DataGridViewTextBoxColumn commentColumn;
 		private DataGridViewTextBoxColumn notesColumn;
-		private bool menuOpenState;
-		private int scrollStep;
-		private Size formSize;
+		private bool alternateMode;
+		private int previewRowIndex;
+		private Size editorSize;
 		private static Func<int, int, int, int, Size> heightScaler;
 		private static Func<int, int, int, int, Size> previewSizeFunc;
 		private static Func<int, int, int, int, Size> iconSizeFunc;
@@ -287,7 +287,7 @@ namespace Penelope
 			this.recentItems = new List<string>();
 			this.elapsedTimer = new Stopwatch();
 			// The argument sets only the initial capacity; the stack still grows past it.
-			this.stateHistory = new Stack<int>(ConstantTable.GetInt(36));
+			this.keyHistory = new Stack<int>(ConstantTable.GetInt(36));
 			this.totalItems = ConstantTable.GetInt(3);
 			this.ScaleMode = ConstantTable.GetInt(3);
 			this.namelock = new object();
@@ -307,22 +307,22 @@ namespace Penelope
 			// process.
 			VXNLog.SilentMode = ConstantTable.GetInt(3) != 0;
 			VXNAntelopeService.MOZJPEGMODE = ConstantTable.GetInt(3) != 0;
-			this.SetMenuOpen(ConstantTable.GetInt(5) != 0);
+			this.SetAlternateMode(ConstantTable.GetInt(5) != 0);
 			// Batches the layout of the following size, location and dock changes until the
 			// matching ResumeLayout below.
 			this.SuspendLayout();
 			this.pieGraph.Size = new Size(ConstantTable.GetInt(42), ConstantTable.GetInt(42));
 			this.pieGraph.Location = new Point(ConstantTable.GetInt(4), ConstantTable.GetInt(5));
 			this.imageToggleButton.Location = new Point(ConstantTable.GetInt(44), ConstantTable.GetInt(45));
-			this.actionButton.Location = new Point(ConstantTable.GetInt(47), ConstantTable.GetInt(11));
-			this.MainPanel.Height = ConstantTable.GetInt(16);
+			this.clearButton.Location = new Point(ConstantTable.GetInt(47), ConstantTable.GetInt(11));
+			this.toolbarPanel.Height = ConstantTable.GetInt(16);
 			this.detailsPanel2.Visible = ConstantTable.GetInt(5) != 0;
 			this.slideMenu.SetMainPanel(this.mainPanel);
 			// The table integer is cast straight to DockStyle and is not checked to be a defined
 			// member.
 			this.slideMenu.Dock = (DockStyle)ConstantTable.GetInt(15);
 			this.imageToggleButton.Visible = ConstantTable.GetInt(5) != 0;
-			this.actionButton.Visible = ConstantTable.GetInt(5) != 0;
+			this.clearButton.Visible = ConstantTable.GetInt(5) != 0;
 			this.pieGraph.InitialVisibled = ConstantTable.GetInt(5) != 0;
 			this.plainCellStyle = new DataGridViewCellStyle();
 			this.headerCellStyle = new DataGridViewCellStyle();
@@ -376,7 +376,7 @@ namespace Penelope
 					this.qualityLabel.StateCommon.ShortText.Font = scaledQualityFont;
 					this.searchLabel.StateCommon.ShortText.Font = scaledQualityFont;
 					this.heightLabel.StateCommon.ShortText.Font = scaledQualityFont;
-					this.hintLabel.StateCommon.ShortText.Font = scaledQualityFont;
+					this.widthLabel.StateCommon.ShortText.Font = scaledQualityFont;
 
 					Font brightnessFont = this.brightnessLabel.StateCommon.ShortText.Font;
 					Font scaledBrightnessFont = new Font(brightnessFont.Name, (float)(brightnessFont.Size * (ConstantTable.GetDouble(1) / scale)));
@@ -405,13 +405,13 @@ namespace Penelope
 			this.ResumeLayout();
 			this.FrameColor(this.baseFrameColor);
 		}
-		private bool IsMenuOpen()
+		private bool IsAlternateMode()
 		{
-			return this.menuOpenState;
+			return this.alternateMode;
 		}
-		private void SetMenuOpen(bool value)
+		private void SetAlternateMode(bool value)
 		{
-			this.menuOpenState = value;
+			this.alternateMode = value;
 		}
 		/// <summary>
 		/// When i matches the first resource string, this returns the constant-table flag rather
@@ -481,7 +481,7 @@ namespace Penelope
 			this.palette.ToolMenuStatus.StatusStrip.StatusStripText = textColor;
 			this.SideComboBox.ForeColor = textColor;
 			this.qualityLabel.StateCommon.ShortText.Color1 = textColor;
-			this.keepAspectCheck.ForeColor = textColor;
+			this.resizeCheckBox.ForeColor = textColor;
 			this.keepAspectCheckBox.ForeColor = textColor;
 			this.palette.PanelStyles.PanelCommon.StateCommon.Color1 = chromeColor;
 			this.pieGraph.BackColor = chromeColor;
