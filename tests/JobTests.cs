@@ -171,7 +171,7 @@ namespace Penelope.Tests
 				Ui.Click(form, "PreviousButton");
 				Ui.Until(() => status.Text == "a.gif - 10x30px");
 				Assert.Equal(0, grid.SelectedRows.Cast<DataGridViewRow>().Single().Index);
-				Ui.Call(form, "OnFormResized", null, new VXNSizeChangedEventArgs(new Size(5, 15)));
+				Ui.Call(form, "OnEditorSizeChanged", null, new VXNSizeChangedEventArgs(new Size(5, 15)));
 				Ui.Click(form, "previewApplyButton");
 				Ui.Until(() => !viewer.Visible);
 				Assert.Equal(new object[] { "Domain:   5x15", 5, 15 }, new[] { grid[5, 0].Value, grid[17, 0].Value, grid[18, 0].Value });

@@ -240,7 +240,7 @@ namespace Penelope
             this.parallelProcessor.SetProcess(items);
             this.parallelProcessor.ThreadNumber = this.CalculateParallelism(items.Count);
             this.parallelProcessor.AfterProcess += this.HandleProgress;
-            this.parallelProcessor.BeforeProcess += this.HandleItemDone;
+            this.parallelProcessor.BeforeProcess += this.HandleItemStarting;
             this.parallelProcessor.ThreadCompleted += this.HandleStopped;
             this.parallelProcessor.CallDuration = 5;
             // The timer is stopped, reset and started in this order so the elapsed count for this

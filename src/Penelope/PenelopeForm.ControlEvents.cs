@@ -19,7 +19,7 @@ namespace Penelope
         /// Bottom-left corner of the combo box in screen coordinates; the menu's location is
         /// derived from this point.
         /// </summary>
-        private void ShowPresetMenu(object sender, EventArgs e)
+        private void ShowApproachMenu(object sender, EventArgs e)
         {
             System.Drawing.Point point = approachComboBox.Parent.PointToScreen(approachComboBox.Location);
             point.Y = point.Y + approachComboBox.Height;
@@ -30,7 +30,7 @@ namespace Penelope
 
         #region Mouse Left-Down Moving
 
-        private void OnTitleMouseDown(object sender, MouseEventArgs e)
+        private void DragFormFromSizeLabel(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -43,7 +43,7 @@ namespace Penelope
             }
         }
 
-        private void OnLogoMouseDown(object sender, MouseEventArgs e)
+        private void DragFormFromInfoLabel(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -52,7 +52,7 @@ namespace Penelope
             }
         }
 
-        private void OnHeaderMouseDown(object sender, MouseEventArgs e)
+        private void DragFormFromRotationLabel(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -61,7 +61,7 @@ namespace Penelope
             }
         }
 
-        private void OnFooterMouseDown(object sender, MouseEventArgs e)
+        private void DragFormFromBrightnessLabel(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -70,7 +70,7 @@ namespace Penelope
             }
         }
 
-        private void OnMenuBarMouseDown(object sender, MouseEventArgs e)
+        private void DragFormFromWidthLabel(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -79,7 +79,7 @@ namespace Penelope
             }
         }
 
-        private void OnCaptionMouseDown(object sender, MouseEventArgs e)
+        private void DragFormFromHeightLabel(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -88,7 +88,7 @@ namespace Penelope
             }
         }
 
-        private void OnBorderMouseDown(object sender, MouseEventArgs e)
+        private void DragFormFromQualityLabel(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -212,19 +212,19 @@ namespace Penelope
 
         #region Slide Menu
 
-        private void HideSlideMenuOnToggle(object sender, EventArgs e)
+        private void HideMenuOnBorderPanelClick(object sender, EventArgs e)
         {
             if (slideMenu.VisibleMenu)
                 slideMenu.HideMenu2();
         }
 
-        private void HideSlideMenuOnResize(object sender, EventArgs e)
+        private void HideMenuOnStatusLabelClick(object sender, EventArgs e)
         {
             if (slideMenu.VisibleMenu)
                 slideMenu.HideMenu2();
         }
 
-        private void HideSlideMenuOnClick(object sender, EventArgs e)
+        private void HideMenuOnDividerPanelClick(object sender, EventArgs e)
         {
             if (slideMenu.VisibleMenu)
                 slideMenu.HideMenu2();
@@ -242,11 +242,11 @@ namespace Penelope
             sizeLabel.Text = e.Size.Width.ToString("0.##") + "x" + e.Size.Height.ToString("0.##");
         }
 
-        private void OnFormResized(object sender, VXNSizeChangedEventArgs e)
+        private void OnEditorSizeChanged(object sender, VXNSizeChangedEventArgs e)
         {
             SetEditorSize(e.Size);
 
-            // ApplyButtonState disables this button, and it is only enabled again when the viewer
+            // ApplyPreviewSize disables this button, and it is only enabled again when the viewer
             // reports a new size.
             if (!previewApplyButton.EnabledButton)
                 previewApplyButton.EnabledButton = true;
@@ -267,7 +267,7 @@ namespace Penelope
         }
 
         /// <summary>
-        /// Writes the last size stored by OnFormResized into the current row. For 800x600, column 5
+        /// Writes the last size stored by OnEditorSizeChanged into the current row. For 800x600, column 5
         /// gets "Domain:   800x600", column 17 gets 800 and column 18 gets 600.
         /// </summary>
         private void SaveSizeToGrid()
@@ -294,7 +294,7 @@ namespace Penelope
 
         #region Multi-Count Events
 
-        private void OnTransparencySwitchChanged(object sender, EventArgs e)
+        private void ClosePreview(object sender, EventArgs e)
         {
             transparencySwitch.Status = false;
             ApplyTransparency();
@@ -304,13 +304,13 @@ namespace Penelope
             FileGrid.Select();
         }
 
-        private void ApplyButtonState(object sender, EventArgs e)
+        private void ApplyPreviewSize(object sender, EventArgs e)
         {
             // The auto-preview switch is turned off before the opacity is recomputed. Otherwise
             // the 0.85 applied while the switch is on could remain.
             transparencySwitch.Status = false;
             ApplyTransparency();
-            // Stays disabled until OnFormResized runs again.
+            // Stays disabled until OnEditorSizeChanged runs again.
             previewApplyButton.EnabledButton = false;
             ExecuteLayoutChange(0, ResetImageEditorAlt);
             // Runs after the layout change and uses whatever size was last reported to
@@ -325,11 +325,11 @@ namespace Penelope
 
         #region Focus Events
 
-        private void OnIdleEvent(object sender, EventArgs e)
+        private void OnFormResize(object sender, EventArgs e)
         {
         }
 
-        private void FocusPresetCombo(object sender, EventArgs e)
+        private void FocusFormatComboBox(object sender, EventArgs e)
         {
             FormatComboBox.Select();
         }
@@ -339,7 +339,7 @@ namespace Penelope
             toolbarPanel.Select();
         }
 
-        private void FocusImageCombo(object sender, EventArgs e)
+        private void FocusApproachComboBox(object sender, EventArgs e)
         {
             approachComboBox.Select();
         }
@@ -349,7 +349,7 @@ namespace Penelope
             toolbarPanel.Select();
         }
 
-        private void OnFormLoaded(object sender, EventArgs e)
+        private void OnEditorUndoStatusChanged(object sender, EventArgs e)
         {
         }
 
@@ -385,24 +385,24 @@ namespace Penelope
 
         #region ColorSetter
 
-        private void SetPreviewPanelDefaultColor(object sender, EventArgs e)
+        private void HighlightWidthUnderline(object sender, EventArgs e)
         {
-            ApplyPanelColorAsync(previewPanel2, accentColor);
+            ApplyPanelColorAsync(widthUnderlinePanel, accentColor);
         }
 
-        private void SetPreviewPanelCustomColor(object sender, EventArgs e)
+        private void RestoreWidthUnderline(object sender, EventArgs e)
         {
-            ApplyPanelColorAsync(previewPanel2, System.Drawing.Color.FromArgb(45, 45, 48));
+            ApplyPanelColorAsync(widthUnderlinePanel, System.Drawing.Color.FromArgb(45, 45, 48));
         }
 
-        private void SetSecondaryPanelDefaultColor(object sender, EventArgs e)
+        private void HighlightHeightUnderline(object sender, EventArgs e)
         {
-            ApplyPanelColorAsync(commandPanel, accentColor);
+            ApplyPanelColorAsync(heightUnderlinePanel, accentColor);
         }
 
-        private void SetSecondaryPanelCustomColor(object sender, EventArgs e)
+        private void RestoreHeightUnderline(object sender, EventArgs e)
         {
-            ApplyPanelColorAsync(commandPanel, System.Drawing.Color.FromArgb(45, 45, 48));
+            ApplyPanelColorAsync(heightUnderlinePanel, System.Drawing.Color.FromArgb(45, 45, 48));
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace Penelope
 
         #region Text Size Setter
 
-        private void UpdateWidthLabelDefaultColor(object sender, EventArgs e)
+        private void HighlightHeightLabel(object sender, EventArgs e)
         {
             // Hover colours and the label menu apply only in absolute mode with the aspect ratio
             // locked. In every other mode, these handlers change nothing.
@@ -434,19 +434,19 @@ namespace Penelope
                 heightLabel.StateCommon.ShortText.Color1 = accentColor;
         }
 
-        private void UpdateWidthLabelAlternateColor(object sender, EventArgs e)
+        private void RestoreHeightLabelColor(object sender, EventArgs e)
         {
             if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
                 heightLabel.StateCommon.ShortText.Color1 = alternatePanelColor;
         }
 
-        private void UpdateHeightLabelDefaultColor(object sender, EventArgs e)
+        private void HighlightWidthLabel(object sender, EventArgs e)
         {
             if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
                 widthLabel.StateCommon.ShortText.Color1 = accentColor;
         }
 
-        private void UpdateHeightLabelAlternateColor(object sender, EventArgs e)
+        private void RestoreWidthLabelColor(object sender, EventArgs e)
         {
             if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
                 widthLabel.StateCommon.ShortText.Color1 = alternatePanelColor;
@@ -472,7 +472,7 @@ namespace Penelope
 
         #region Image Preset Buttons
 
-        private void OnPresetSizeChanged(object sender, EventArgs e)
+        private void SelectUhd4kPreset(object sender, EventArgs e)
         {
             // Always selects UHD4K, whichever preset item raised the event.
             Config.Instance.ImagePresetSize = Config.PresetSize.UHD4K;

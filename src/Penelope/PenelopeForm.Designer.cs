@@ -112,11 +112,11 @@ namespace Penelope
             this.SideComboBox = new VXNFramework.Controls.FormBasis.ComboBox.VXNComboBox();
             this.keepAspectCheckBox = new VXNFramework.Controls.FormBasis.Checkbox.VXNCheckBox();
             this.bottomPanel = new System.Windows.Forms.Panel();
-            this.commandPanel = new System.Windows.Forms.Panel();
+            this.heightUnderlinePanel = new System.Windows.Forms.Panel();
             this.searchLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.heightTextBox = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.previewBackPanel = new System.Windows.Forms.Panel();
-            this.previewPanel2 = new System.Windows.Forms.Panel();
+            this.widthUnderlinePanel = new System.Windows.Forms.Panel();
             this.qualityLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.widthTextBox = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.headerPanel = new System.Windows.Forms.Panel();
@@ -427,9 +427,9 @@ namespace Penelope
             this.imageEditor.EnableManualDragDropEvent = false;
             this.imageEditor.Name = ResourceLoader.LookupString(6334);
             this.imageEditor.Preloader = Penelope.Properties.Resources.GetBitmap09();
-            this.imageEditor.SizeChangedEvent += new System.EventHandler<VXNFramework.Controls.FormBasis.Events.VXNSizeChangedEventArgs>(this.OnFormResized);
+            this.imageEditor.SizeChangedEvent += new System.EventHandler<VXNFramework.Controls.FormBasis.Events.VXNSizeChangedEventArgs>(this.OnEditorSizeChanged);
             this.imageEditor.SizeChengingEvent += new System.EventHandler<VXNFramework.Controls.FormBasis.Events.VXNSizeChangedEventArgs>(this.UpdateSizeLabel);
-            this.imageEditor.UndoStatusChanged += new System.EventHandler(this.OnFormLoaded);
+            this.imageEditor.UndoStatusChanged += new System.EventHandler(this.OnEditorUndoStatusChanged);
             // 
             // previewPanel
             // 
@@ -446,8 +446,8 @@ namespace Penelope
             this.previewPanel.Controls.Add(this.previewCloseButton);
             resources.ApplyResources(this.previewPanel, ResourceLoader.LookupString(9262));
             this.previewPanel.Name = ResourceLoader.LookupString(9262);
-            this.previewPanel.Click += new System.EventHandler(this.HideMenuOnLeave);
-            this.previewPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromTitle);
+            this.previewPanel.Click += new System.EventHandler(this.HideMenuOnPreviewPanelClick);
+            this.previewPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromPreviewPanel);
             // 
             // transparencySwitch
             // 
@@ -474,7 +474,7 @@ namespace Penelope
             this.previewApplyButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(9364))));
             this.previewApplyButton.Name = ResourceLoader.LookupString(9317);
             this.hintToolTip.SetToolTip(this.previewApplyButton, resources.GetString(ResourceLoader.LookupString(9462)));
-            this.previewApplyButton.Click += new System.EventHandler(this.ApplyButtonState);
+            this.previewApplyButton.Click += new System.EventHandler(this.ApplyPreviewSize);
             // 
             // rotationLabel
             // 
@@ -483,7 +483,7 @@ namespace Penelope
             this.rotationLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(23), ConstantTable.aat(24), ConstantTable.aat(25));
             this.rotationLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(14902), ConstantTable.afb(18), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.rotationLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(9432));
-            this.rotationLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnHeaderMouseDown);
+            this.rotationLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromRotationLabel);
             // 
             // brightnessLabel
             // 
@@ -492,7 +492,7 @@ namespace Penelope
             this.brightnessLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(23), ConstantTable.aat(24), ConstantTable.aat(25));
             this.brightnessLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(14902), ConstantTable.afb(18), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.brightnessLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6374));
-            this.brightnessLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnFooterMouseDown);
+            this.brightnessLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromBrightnessLabel);
             // 
             // sizeLabel
             // 
@@ -501,7 +501,7 @@ namespace Penelope
             this.sizeLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(38), ConstantTable.aat(39), ConstantTable.aat(40));
             this.sizeLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(13654), ConstantTable.afb(21), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.sizeLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6350));
-            this.sizeLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnTitleMouseDown);
+            this.sizeLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromSizeLabel);
             // 
             // splitPanel
             // 
@@ -516,7 +516,7 @@ namespace Penelope
             this.infoLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(38), ConstantTable.aat(39), ConstantTable.aat(40));
             this.infoLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(13654), ConstantTable.afb(21), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.infoLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6428));
-            this.infoLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnLogoMouseDown);
+            this.infoLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromInfoLabel);
             // 
             // previewMenuButton
             // 
@@ -545,7 +545,7 @@ namespace Penelope
             this.NextButton.MouseOverStateImage2ND = Penelope.Properties.Resources.GetBitmap11();
             this.NextButton.Name = ResourceLoader.LookupString(6504);
             this.hintToolTip.SetToolTip(this.NextButton, resources.GetString(ResourceLoader.LookupString(6480)));
-            this.NextButton.Click += new System.EventHandler(this.NavigateFileGridSelection);
+            this.NextButton.Click += new System.EventHandler(this.ShowNextImage);
             // 
             // PreviousButton
             // 
@@ -560,7 +560,7 @@ namespace Penelope
             this.PreviousButton.MouseOverStateImage2ND = Penelope.Properties.Resources.GetBitmap21();
             this.PreviousButton.Name = ResourceLoader.LookupString(10227);
             this.hintToolTip.SetToolTip(this.PreviousButton, resources.GetString(ResourceLoader.LookupString(10235)));
-            this.PreviousButton.Click += new System.EventHandler(this.UpdateNavigationButtons);
+            this.PreviousButton.Click += new System.EventHandler(this.ShowPreviousImage);
             // 
             // previewCloseButton
             // 
@@ -575,7 +575,7 @@ namespace Penelope
             this.previewCloseButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(16258))));
             this.previewCloseButton.Name = ResourceLoader.LookupString(16232);
             this.hintToolTip.SetToolTip(this.previewCloseButton, resources.GetString(ResourceLoader.LookupString(16361)));
-            this.previewCloseButton.Click += new System.EventHandler(this.OnTransparencySwitchChanged);
+            this.previewCloseButton.Click += new System.EventHandler(this.ClosePreview);
             // 
             // slideMenu
             // 
@@ -696,7 +696,7 @@ namespace Penelope
             this.FileGrid.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.OnFileGridRowsAdded);
             this.FileGrid.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnFilesDropped);
             this.FileGrid.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnDragEnterEffect);
-            this.FileGrid.MouseDown += new System.Windows.Forms.MouseEventHandler(this.HandleSlideMenuMouseUp);
+            this.FileGrid.MouseDown += new System.Windows.Forms.MouseEventHandler(this.HideMenuOnGridMouseDown);
             // 
             // selectColumn
             // 
@@ -930,8 +930,8 @@ namespace Penelope
             this.toolbarPanel.Controls.Add(this.pieGraph);
             resources.ApplyResources(this.toolbarPanel, ResourceLoader.LookupString(6968));
             this.toolbarPanel.Name = ResourceLoader.LookupString(6968);
-            this.toolbarPanel.Click += new System.EventHandler(this.HideMenuOnDeactivate);
-            this.toolbarPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMouseDragWindow);
+            this.toolbarPanel.Click += new System.EventHandler(this.HideMenuOnToolbarPanelClick);
+            this.toolbarPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromToolbarPanel);
             // 
             // borderPanel
             // 
@@ -940,8 +940,8 @@ namespace Penelope
             this.borderPanel.Controls.Add(this.statusLabel);
             resources.ApplyResources(this.borderPanel, ResourceLoader.LookupString(6949));
             this.borderPanel.Name = ResourceLoader.LookupString(6949);
-            this.borderPanel.Click += new System.EventHandler(this.HideSlideMenuOnToggle);
-            this.borderPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromFooter);
+            this.borderPanel.Click += new System.EventHandler(this.HideMenuOnBorderPanelClick);
+            this.borderPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromBorderPanel);
             // 
             // rightPanel
             // 
@@ -956,8 +956,8 @@ namespace Penelope
             this.statusLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(ConstantTable.aat(38), ConstantTable.aat(39), ConstantTable.aat(40));
             this.statusLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(13654), ConstantTable.afb(24), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.statusLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6939));
-            this.statusLabel.Click += new System.EventHandler(this.HideSlideMenuOnResize);
-            this.statusLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromHeader);
+            this.statusLabel.Click += new System.EventHandler(this.HideMenuOnStatusLabelClick);
+            this.statusLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromStatusLabel);
             // 
             // dividerPanel
             // 
@@ -967,8 +967,8 @@ namespace Penelope
             this.dividerPanel.Controls.Add(this.formatCheckBox);
             resources.ApplyResources(this.dividerPanel, ResourceLoader.LookupString(7025));
             this.dividerPanel.Name = ResourceLoader.LookupString(7025);
-            this.dividerPanel.Click += new System.EventHandler(this.HideSlideMenuOnClick);
-            this.dividerPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromBorder);
+            this.dividerPanel.Click += new System.EventHandler(this.HideMenuOnDividerPanelClick);
+            this.dividerPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromDividerPanel);
             // 
             // FormatComboBox
             // 
@@ -985,7 +985,7 @@ namespace Penelope
             this.FormatComboBox.MouseOverHighlighting = false;
             this.FormatComboBox.Name = ResourceLoader.LookupString(12706);
             this.FormatComboBox.ShowStripMenu += new System.EventHandler(this.ShowFormatMenu);
-            this.FormatComboBox.MouseEnter += new System.EventHandler(this.FocusPresetCombo);
+            this.FormatComboBox.MouseEnter += new System.EventHandler(this.FocusFormatComboBox);
             this.FormatComboBox.MouseLeave += new System.EventHandler(this.FocusPanel);
             // 
             // leftPanel
@@ -1021,7 +1021,7 @@ namespace Penelope
             this.separatorPanel.Controls.Add(this.approachComboBox);
             resources.ApplyResources(this.separatorPanel, ResourceLoader.LookupString(7444));
             this.separatorPanel.Name = ResourceLoader.LookupString(7444);
-            this.separatorPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromLogo);
+            this.separatorPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromSeparatorPanel);
             // 
             // SideComboBox
             // 
@@ -1058,17 +1058,17 @@ namespace Penelope
             // bottomPanel
             // 
             this.bottomPanel.BackColor = System.Drawing.Color.FromArgb(ConstantTable.aat(1), ConstantTable.aat(82), ConstantTable.aat(83));
-            this.bottomPanel.Controls.Add(this.commandPanel);
+            this.bottomPanel.Controls.Add(this.heightUnderlinePanel);
             this.bottomPanel.Controls.Add(this.searchLabel);
             this.bottomPanel.Controls.Add(this.heightTextBox);
             resources.ApplyResources(this.bottomPanel, ResourceLoader.LookupString(7611));
             this.bottomPanel.Name = ResourceLoader.LookupString(7611);
             // 
-            // commandPanel
+            // heightUnderlinePanel
             // 
-            this.commandPanel.BackColor = System.Drawing.Color.FromArgb(ConstantTable.aat(18), ConstantTable.aat(18), ConstantTable.aat(17));
-            resources.ApplyResources(this.commandPanel, ResourceLoader.LookupString(7590));
-            this.commandPanel.Name = ResourceLoader.LookupString(7590);
+            this.heightUnderlinePanel.BackColor = System.Drawing.Color.FromArgb(ConstantTable.aat(18), ConstantTable.aat(18), ConstantTable.aat(17));
+            resources.ApplyResources(this.heightUnderlinePanel, ResourceLoader.LookupString(7590));
+            this.heightUnderlinePanel.Name = ResourceLoader.LookupString(7590);
             // 
             // searchLabel
             // 
@@ -1094,23 +1094,23 @@ namespace Penelope
             this.heightTextBox.StateCommon.Content.Font = new System.Drawing.Font(ResourceLoader.LookupString(13654), ConstantTable.afb(25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.hintToolTip.SetToolTip(this.heightTextBox, resources.GetString(ResourceLoader.LookupString(7648)));
             this.heightTextBox.TextChanged += new System.EventHandler(this.OnHeightTextChanged);
-            this.heightTextBox.Enter += new System.EventHandler(this.SetSecondaryPanelDefaultColor);
-            this.heightTextBox.Leave += new System.EventHandler(this.SetSecondaryPanelCustomColor);
+            this.heightTextBox.Enter += new System.EventHandler(this.HighlightHeightUnderline);
+            this.heightTextBox.Leave += new System.EventHandler(this.RestoreHeightUnderline);
             // 
             // previewBackPanel
             // 
             this.previewBackPanel.BackColor = System.Drawing.Color.FromArgb(ConstantTable.aat(1), ConstantTable.aat(82), ConstantTable.aat(83));
-            this.previewBackPanel.Controls.Add(this.previewPanel2);
+            this.previewBackPanel.Controls.Add(this.widthUnderlinePanel);
             this.previewBackPanel.Controls.Add(this.qualityLabel);
             this.previewBackPanel.Controls.Add(this.widthTextBox);
             resources.ApplyResources(this.previewBackPanel, ResourceLoader.LookupString(7634));
             this.previewBackPanel.Name = ResourceLoader.LookupString(7634);
             // 
-            // previewPanel2
+            // widthUnderlinePanel
             // 
-            this.previewPanel2.BackColor = System.Drawing.Color.FromArgb(ConstantTable.aat(18), ConstantTable.aat(18), ConstantTable.aat(17));
-            resources.ApplyResources(this.previewPanel2, ResourceLoader.LookupString(7620));
-            this.previewPanel2.Name = ResourceLoader.LookupString(7620);
+            this.widthUnderlinePanel.BackColor = System.Drawing.Color.FromArgb(ConstantTable.aat(18), ConstantTable.aat(18), ConstantTable.aat(17));
+            resources.ApplyResources(this.widthUnderlinePanel, ResourceLoader.LookupString(7620));
+            this.widthUnderlinePanel.Name = ResourceLoader.LookupString(7620);
             // 
             // qualityLabel
             // 
@@ -1120,7 +1120,7 @@ namespace Penelope
             this.qualityLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(14902), ConstantTable.afb(8), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.hintToolTip.SetToolTip(this.qualityLabel, resources.GetString(ResourceLoader.LookupString(6464)));
             this.qualityLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6479));
-            this.qualityLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnBorderMouseDown);
+            this.qualityLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromQualityLabel);
             // 
             // widthTextBox
             // 
@@ -1137,8 +1137,8 @@ namespace Penelope
             this.widthTextBox.StateCommon.Content.Font = new System.Drawing.Font(ResourceLoader.LookupString(13654), ConstantTable.afb(25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.hintToolTip.SetToolTip(this.widthTextBox, resources.GetString(ResourceLoader.LookupString(6569)));
             this.widthTextBox.TextChanged += new System.EventHandler(this.OnWidthTextChanged);
-            this.widthTextBox.Enter += new System.EventHandler(this.SetPreviewPanelDefaultColor);
-            this.widthTextBox.Leave += new System.EventHandler(this.SetPreviewPanelCustomColor);
+            this.widthTextBox.Enter += new System.EventHandler(this.HighlightWidthUnderline);
+            this.widthTextBox.Leave += new System.EventHandler(this.RestoreWidthUnderline);
             // 
             // headerPanel
             // 
@@ -1154,9 +1154,9 @@ namespace Penelope
             this.heightLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(14902), ConstantTable.afb(8), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.heightLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6543));
             this.heightLabel.Click += new System.EventHandler(this.ShowHeightLabelMenu);
-            this.heightLabel.MouseEnter += new System.EventHandler(this.UpdateWidthLabelDefaultColor);
-            this.heightLabel.MouseLeave += new System.EventHandler(this.UpdateWidthLabelAlternateColor);
-            this.heightLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnCaptionMouseDown);
+            this.heightLabel.MouseEnter += new System.EventHandler(this.HighlightHeightLabel);
+            this.heightLabel.MouseLeave += new System.EventHandler(this.RestoreHeightLabelColor);
+            this.heightLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromHeightLabel);
             // 
             // widthLabel
             // 
@@ -1166,9 +1166,9 @@ namespace Penelope
             this.widthLabel.StateCommon.ShortText.Font = new System.Drawing.Font(ResourceLoader.LookupString(14902), ConstantTable.afb(8), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)ConstantTable.aat(5));
             this.widthLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(6615));
             this.widthLabel.Click += new System.EventHandler(this.ShowWidthLabelMenu);
-            this.widthLabel.MouseEnter += new System.EventHandler(this.UpdateHeightLabelDefaultColor);
-            this.widthLabel.MouseLeave += new System.EventHandler(this.UpdateHeightLabelAlternateColor);
-            this.widthLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMenuBarMouseDown);
+            this.widthLabel.MouseEnter += new System.EventHandler(this.HighlightWidthLabel);
+            this.widthLabel.MouseLeave += new System.EventHandler(this.RestoreWidthLabelColor);
+            this.widthLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DragFormFromWidthLabel);
             // 
             // resizeCheckBox
             // 
@@ -1198,8 +1198,8 @@ namespace Penelope
             this.approachComboBox.MouseOverHighlighting = false;
             this.approachComboBox.Name = ResourceLoader.LookupString(7006);
             this.hintToolTip.SetToolTip(this.approachComboBox, resources.GetString(ResourceLoader.LookupString(7088)));
-            this.approachComboBox.ShowStripMenu += new System.EventHandler(this.ShowPresetMenu);
-            this.approachComboBox.MouseEnter += new System.EventHandler(this.FocusImageCombo);
+            this.approachComboBox.ShowStripMenu += new System.EventHandler(this.ShowApproachMenu);
+            this.approachComboBox.MouseEnter += new System.EventHandler(this.FocusApproachComboBox);
             this.approachComboBox.MouseLeave += new System.EventHandler(this.FocusMainPanel);
             // 
             // clearButton
@@ -1215,7 +1215,7 @@ namespace Penelope
             this.clearButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject(ResourceLoader.LookupString(7127))));
             this.clearButton.Name = ResourceLoader.LookupString(7082);
             this.hintToolTip.SetToolTip(this.clearButton, resources.GetString(ResourceLoader.LookupString(7223)));
-            this.clearButton.Click += new System.EventHandler(this.ResetView);
+            this.clearButton.Click += new System.EventHandler(this.ClearFileList);
             // 
             // menuButton
             // 
@@ -1245,7 +1245,7 @@ namespace Penelope
             this.imageToggleButton.MouseOverStateImage2ND = Penelope.Properties.Resources.GetBitmap04();
             this.imageToggleButton.Name = ResourceLoader.LookupString(9044);
             this.hintToolTip.SetToolTip(this.imageToggleButton, resources.GetString(ResourceLoader.LookupString(9024)));
-            this.imageToggleButton.Click += new System.EventHandler(this.OnSecondaryImageToggled);
+            this.imageToggleButton.Click += new System.EventHandler(this.StartOrCancelExport);
             // 
             // pieGraph
             // 
@@ -1286,7 +1286,7 @@ namespace Penelope
             this.formatContextMenu.StateCommon.ControlOuter.Border.Width = ConstantTable.aat(5);
             this.formatContextMenu.StateCommon.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.White;
             this.formatContextMenu.StateNormal.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
-            this.formatContextMenu.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.OnMenuDropDownClosed);
+            this.formatContextMenu.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.OnFormatMenuClosed);
             // 
             // formatMenuItems
             // 
@@ -1300,19 +1300,19 @@ namespace Penelope
             this.bpgMenuItem,
             this.webpMenuItem});
             resources.ApplyResources(this.jpegMenuItem, ResourceLoader.LookupString(9120));
-            this.jpegMenuItem.Click += new System.EventHandler(this.SelectFirstImageFormat);
+            this.jpegMenuItem.Click += new System.EventHandler(this.SelectJpegFormat);
             resources.ApplyResources(this.pngMenuItem, ResourceLoader.LookupString(9128));
-            this.pngMenuItem.Click += new System.EventHandler(this.SelectSecondImageFormat);
+            this.pngMenuItem.Click += new System.EventHandler(this.SelectPngFormat);
             resources.ApplyResources(this.bmpMenuItem, ResourceLoader.LookupString(7329));
-            this.bmpMenuItem.Click += new System.EventHandler(this.SelectThirdImageFormat);
+            this.bmpMenuItem.Click += new System.EventHandler(this.SelectBmpFormat);
             resources.ApplyResources(this.gifMenuItem, ResourceLoader.LookupString(7334));
-            this.gifMenuItem.Click += new System.EventHandler(this.SelectFourthImageFormat);
+            this.gifMenuItem.Click += new System.EventHandler(this.SelectGifFormat);
             resources.ApplyResources(this.tiffMenuItem, ResourceLoader.LookupString(7342));
-            this.tiffMenuItem.Click += new System.EventHandler(this.SelectFifthImageFormat);
+            this.tiffMenuItem.Click += new System.EventHandler(this.SelectTiffFormat);
             resources.ApplyResources(this.bpgMenuItem, ResourceLoader.LookupString(7319));
-            this.bpgMenuItem.Click += new System.EventHandler(this.HandleFormatItemFirstClick);
+            this.bpgMenuItem.Click += new System.EventHandler(this.SelectBpgFormat);
             resources.ApplyResources(this.webpMenuItem, ResourceLoader.LookupString(7324));
-            this.webpMenuItem.Click += new System.EventHandler(this.HandleFormatItemSecondClick);
+            this.webpMenuItem.Click += new System.EventHandler(this.SelectWebpFormat);
             // 
             // approachContextMenu
             // 
@@ -1329,7 +1329,7 @@ namespace Penelope
             this.approachContextMenu.StateCommon.ControlOuter.Border.Width = ConstantTable.aat(5);
             this.approachContextMenu.StateCommon.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.White;
             this.approachContextMenu.StateNormal.ItemTextStandard.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
-            this.approachContextMenu.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.OnPaletteDropDownClosed);
+            this.approachContextMenu.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.OnApproachMenuClosed);
             // 
             // approachMenuItems
             // 
@@ -1338,9 +1338,9 @@ namespace Penelope
             this.absoluteMenuItem,
             this.relativeMenuItem});
             resources.ApplyResources(this.absoluteMenuItem, ResourceLoader.LookupString(7300));
-            this.absoluteMenuItem.Click += new System.EventHandler(this.RefreshResizeFields);
+            this.absoluteMenuItem.Click += new System.EventHandler(this.SelectAbsoluteApproach);
             resources.ApplyResources(this.relativeMenuItem, ResourceLoader.LookupString(7408));
-            this.relativeMenuItem.Click += new System.EventHandler(this.ApplyResizeApproach);
+            this.relativeMenuItem.Click += new System.EventHandler(this.SelectRelativeApproach);
             // 
             // thumbnailColumn
             // 
@@ -1402,23 +1402,23 @@ namespace Penelope
             this.sxgaMenuItem,
             this.xgaMenuItem});
             resources.ApplyResources(this.dci4kMenuItem, ResourceLoader.LookupString(9096));
-            this.dci4kMenuItem.Click += new System.EventHandler(this.HandlePresetSize1Click);
+            this.dci4kMenuItem.Click += new System.EventHandler(this.SelectDci4kPreset);
             resources.ApplyResources(this.uhd4kMenuItem, ResourceLoader.LookupString(9203));
-            this.uhd4kMenuItem.Click += new System.EventHandler(this.OnPresetSizeChanged);
+            this.uhd4kMenuItem.Click += new System.EventHandler(this.SelectUhd4kPreset);
             resources.ApplyResources(this.fhdMenuItem, ResourceLoader.LookupString(9209));
-            this.fhdMenuItem.Click += new System.EventHandler(this.HandlePresetSize2Click);
+            this.fhdMenuItem.Click += new System.EventHandler(this.SelectFhdPreset);
             resources.ApplyResources(this.hdMenuItem, ResourceLoader.LookupString(9214));
-            this.hdMenuItem.Click += new System.EventHandler(this.HandlePresetSize3Click);
+            this.hdMenuItem.Click += new System.EventHandler(this.SelectHdPreset);
             resources.ApplyResources(this.wvgaMenuItem, ResourceLoader.LookupString(9188));
-            this.wvgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize7Click);
+            this.wvgaMenuItem.Click += new System.EventHandler(this.SelectWvgaPreset);
             resources.ApplyResources(this.qxgaMenuItem, ResourceLoader.LookupString(9196));
-            this.qxgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize4Click);
+            this.qxgaMenuItem.Click += new System.EventHandler(this.SelectQxgaPreset);
             resources.ApplyResources(this.uxgaMenuItem, ResourceLoader.LookupString(9172));
-            this.uxgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize6Click);
+            this.uxgaMenuItem.Click += new System.EventHandler(this.SelectUxgaPreset);
             resources.ApplyResources(this.sxgaMenuItem, ResourceLoader.LookupString(9180));
-            this.sxgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize5Click);
+            this.sxgaMenuItem.Click += new System.EventHandler(this.SelectSxgaPreset);
             resources.ApplyResources(this.xgaMenuItem, ResourceLoader.LookupString(9156));
-            this.xgaMenuItem.Click += new System.EventHandler(this.HandlePresetSize8Click);
+            this.xgaMenuItem.Click += new System.EventHandler(this.SelectXgaPreset);
             // 
             // actionColumn
             // 
@@ -1456,13 +1456,13 @@ namespace Penelope
             this.widthSideMenuItem,
             this.heightSideMenuItem});
             resources.ApplyResources(this.longSideMenuItem, ResourceLoader.LookupString(7198));
-            this.longSideMenuItem.Click += new System.EventHandler(this.HandleSideItemOneClick);
+            this.longSideMenuItem.Click += new System.EventHandler(this.SelectLongSide);
             resources.ApplyResources(this.shortSideMenuItem, ResourceLoader.LookupString(7182));
-            this.shortSideMenuItem.Click += new System.EventHandler(this.HandleSideItemTwoClick);
+            this.shortSideMenuItem.Click += new System.EventHandler(this.SelectShortSide);
             resources.ApplyResources(this.widthSideMenuItem, ResourceLoader.LookupString(7265));
-            this.widthSideMenuItem.Click += new System.EventHandler(this.HandleSideItemThreeClick);
+            this.widthSideMenuItem.Click += new System.EventHandler(this.SelectWidthSide);
             resources.ApplyResources(this.heightSideMenuItem, ResourceLoader.LookupString(7276));
-            this.heightSideMenuItem.Click += new System.EventHandler(this.HandleSideItemFourClick);
+            this.heightSideMenuItem.Click += new System.EventHandler(this.SelectHeightSide);
             resources.ApplyResources(this.thumbViewMenuItem, ResourceLoader.LookupString(7258));
             // 
             // PenelopeForm
@@ -1485,8 +1485,8 @@ namespace Penelope
             this.StateCommon.OverlayHeaders = (ComponentFactory.Krypton.Toolkit.InheritBool)ConstantTable.aat(6);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SaveWindowBounds);
             this.Load += new System.EventHandler(this.OnFormLoad);
-            this.Shown += new System.EventHandler(this.PlayMenuStoryboard);
-            this.Resize += new System.EventHandler(this.OnIdleEvent);
+            this.Shown += new System.EventHandler(this.PlayStartupAnimation);
+            this.Resize += new System.EventHandler(this.OnFormResize);
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bodyPanel)).EndInit();

@@ -166,7 +166,7 @@ namespace Penelope
             }
         }
 
-        private void HandleItemDone(object sender, VXNParallelProcessor<FileItem>.ProcessEventArg e)
+        private void HandleItemStarting(object sender, VXNParallelProcessor<FileItem>.ProcessEventArg e)
         {
             // Each completion gets its own holder so the deferred UI-thread call sees this event's
             // arguments, not a later one's.

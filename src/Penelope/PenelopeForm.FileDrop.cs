@@ -22,7 +22,7 @@ namespace Penelope
         /// </summary>
         /// <param name="source"></param>
         /// <param name="dest"></param>
-        private bool RunConverterAndCopy(string source, string dest)
+        private bool ConvertToWebp(string source, string dest)
         {
             int error;
             // Each call gets its own random name in the application temp folder, so calls running
@@ -113,7 +113,7 @@ namespace Penelope
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void OnSecondaryImageToggled(object sender, EventArgs e)
+        private void StartOrCancelExport(object sender, EventArgs e)
         {
             // While the secondary image is shown, the button acts as cancel: it sets the cancel
             // flag, aborts any running processor and does not start an export.
@@ -167,7 +167,7 @@ namespace Penelope
             innerData.PagePaths = Data;
             innerData.Form = this;
             // The details panel is hidden as soon as paths arrive, before loading finishes.
-            // ResetView shows it again.
+            // ClearFileList shows it again.
             this.detailsPanel.Visible = false;
             VXNAsync.AsyncExecuter(new Action(innerData.LoadPages));
         }
@@ -200,7 +200,7 @@ namespace Penelope
                 return;
             }
             // messageLog holds every path already listed, so dropping the same file twice adds
-            // only one row. ResetView clears it.
+            // only one row. ClearFileList clears it.
             if (this.messageLog.Contains(Target))
                 return;
 
@@ -342,7 +342,7 @@ namespace Penelope
         /// <summary>
         /// 表示のリセット
         /// </summary>
-        private void ResetView(object sender, EventArgs e)
+        private void ClearFileList(object sender, EventArgs e)
         {
             this.pageTable.Rows.Clear();
             this.messageLog.Clear();
@@ -360,7 +360,7 @@ namespace Penelope
         /// <summary>
         /// 枠／ドラッグイベント
         /// </summary>
-        private void OnMouseDragWindow(object sender, MouseEventArgs e)
+        private void DragFormFromToolbarPanel(object sender, MouseEventArgs e)
         {
             // WM_NCLBUTTONDOWN with HTCAPTION makes Windows treat the press as a press on the
             // title bar, so dragging moves the form. Capture is released first so the window can
@@ -408,7 +408,7 @@ namespace Penelope
         /// <summary>
         /// メニューのアニメーション表示と初期化
         /// </summary>
-        private void PlayMenuStoryboard(object sender, EventArgs e)
+        private void PlayStartupAnimation(object sender, EventArgs e)
         {
             MenuAnimationState animation = new MenuAnimationState();
             animation.Form = this;

@@ -181,14 +181,14 @@ namespace Penelope
 				{
 					outBitmap.Save(outPath, ImageFormat.Png);
 
-					ConvertWithExternalTool(outPath, outPath);
+					ConvertToBpg(outPath, outPath);
 				}
 				else if (OutputFormat == 6 && FormatOverride ||
 							FormatOverride == false && outFMT == 6)
 				{
 					outBitmap.Save(outPath, ImageFormat.Png);
 
-					RunConverterAndCopy(outPath, outPath);
+					ConvertToWebp(outPath, outPath);
 				}
 			}
 			finally
@@ -543,7 +543,7 @@ namespace Penelope
 						// Disposing again in the finally has no effect on a closed stream.
 						outStream.Close();
 
-						ConvertWithExternalTool(outPath, outPath);
+						ConvertToBpg(outPath, outPath);
 					}				
 					else if (OutputFormat == 6 && FormatOverride ||
 								FormatOverride == false && outFMT == 6)
@@ -562,7 +562,7 @@ namespace Penelope
 						}
 						outStream.Close();
 
-						RunConverterAndCopy(outPath, outPath);
+						ConvertToWebp(outPath, outPath);
 					}
 					#endregion External converter
 				}
@@ -590,7 +590,7 @@ namespace Penelope
 		/// Runs the external converter on inPath and places its result at outPath. Returns true
 		/// only when the tool exits with code 0.
 		/// </summary>
-		bool ConvertWithExternalTool(string inPath, string outPath)
+		bool ConvertToBpg(string inPath, string outPath)
 		{
 			int ExitCode1 = 0;
 

@@ -14,14 +14,14 @@ namespace Penelope
         /// Each preset stores its enum in Config and fills the size boxes with resource strings, so
         /// the boxes hold text, not numbers.
         /// </summary>
-        private void HandlePresetSize1Click(object sender, EventArgs e)
+        private void SelectDci4kPreset(object sender, EventArgs e)
         {
             Config.Instance.ImagePresetSize = Config.PresetSize.DCI4K;
             this.widthTextBox.Text = ResourceLoader.LookupString(8985);
             this.heightTextBox.Text = ResourceLoader.LookupString(9007);
         }
 
-        private void HandlePresetSize2Click(object sender, EventArgs e)
+        private void SelectFhdPreset(object sender, EventArgs e)
         {
             Config.Instance.ImagePresetSize = Config.PresetSize.FHD;
             this.widthTextBox.Text = ResourceLoader.LookupString(8963);
@@ -31,56 +31,56 @@ namespace Penelope
         /// <summary>
         /// Presets 3 and 5 use the same width resource and differ only in height.
         /// </summary>
-        private void HandlePresetSize3Click(object sender, EventArgs e)
+        private void SelectHdPreset(object sender, EventArgs e)
         {
             Config.Instance.ImagePresetSize = Config.PresetSize.HD;
             this.widthTextBox.Text = ResourceLoader.LookupString(8970);
             this.heightTextBox.Text = ResourceLoader.LookupString(8966);
         }
 
-        private void HandlePresetSize4Click(object sender, EventArgs e)
+        private void SelectQxgaPreset(object sender, EventArgs e)
         {
             Config.Instance.ImagePresetSize = Config.PresetSize.QXGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(9076);
             this.heightTextBox.Text = ResourceLoader.LookupString(9073);
         }
 
-        private void HandlePresetSize5Click(object sender, EventArgs e)
+        private void SelectSxgaPreset(object sender, EventArgs e)
         {
             Config.Instance.ImagePresetSize = Config.PresetSize.SXGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(8970);
             this.heightTextBox.Text = ResourceLoader.LookupString(9083);
         }
 
-        private void HandlePresetSize6Click(object sender, EventArgs e)
+        private void SelectUxgaPreset(object sender, EventArgs e)
         {
             Config.Instance.ImagePresetSize = Config.PresetSize.UXGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(9086);
             this.heightTextBox.Text = ResourceLoader.LookupString(9061);
         }
 
-        private void HandlePresetSize7Click(object sender, EventArgs e)
+        private void SelectWvgaPreset(object sender, EventArgs e)
         {
             Config.Instance.ImagePresetSize = Config.PresetSize.WVGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(9064);
             this.heightTextBox.Text = ResourceLoader.LookupString(9068);
         }
 
-        private void HandlePresetSize8Click(object sender, EventArgs e)
+        private void SelectXgaPreset(object sender, EventArgs e)
         {
             Config.Instance.ImagePresetSize = Config.PresetSize.XGA;
             this.widthTextBox.Text = ResourceLoader.LookupString(9083);
             this.heightTextBox.Text = ResourceLoader.LookupString(9040);
         }
 
-        private void HandleFormatItemFirstClick(object sender, EventArgs e)
+        private void SelectBpgFormat(object sender, EventArgs e)
         {
             // The combo shows the clicked item's own text, so renaming the item changes the label.
             this.FormatComboBox.ContentValue = this.bpgMenuItem.Text;
             Config.Instance.ImageFormat = Config.FormatType.BPG;
         }
 
-        private void HandleFormatItemSecondClick(object sender, EventArgs e)
+        private void SelectWebpFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.webpMenuItem.Text;
             Config.Instance.ImageFormat = Config.FormatType.WEBP;
@@ -89,28 +89,28 @@ namespace Penelope
         /// <summary>
         /// Unlike size and format, changing the side refreshes the grid.
         /// </summary>
-        private void HandleSideItemOneClick(object sender, EventArgs e)
+        private void SelectLongSide(object sender, EventArgs e)
         {
             Config.Instance.PredefinedSideBase = Config.PredefinedSide.LongSide;
             this.SideComboBox.ContentValue = this.longSideMenuItem.Text;
             this.RefreshGridAsync();
         }
 
-        private void HandleSideItemTwoClick(object sender, EventArgs e)
+        private void SelectShortSide(object sender, EventArgs e)
         {
             Config.Instance.PredefinedSideBase = Config.PredefinedSide.ShortSide;
             this.SideComboBox.ContentValue = this.shortSideMenuItem.Text;
             this.RefreshGridAsync();
         }
 
-        private void HandleSideItemThreeClick(object sender, EventArgs e)
+        private void SelectWidthSide(object sender, EventArgs e)
         {
             Config.Instance.PredefinedSideBase = Config.PredefinedSide.Width;
             this.SideComboBox.ContentValue = this.widthSideMenuItem.Text;
             this.RefreshGridAsync();
         }
 
-        private void HandleSideItemFourClick(object sender, EventArgs e)
+        private void SelectHeightSide(object sender, EventArgs e)
         {
             Config.Instance.PredefinedSideBase = Config.PredefinedSide.Height;
             this.SideComboBox.ContentValue = this.heightSideMenuItem.Text;
@@ -141,7 +141,7 @@ namespace Penelope
             this.toolbarPanel.Select();
         }
 
-        private void HandleSlideMenuMouseUp(object sender, MouseEventArgs e)
+        private void HideMenuOnGridMouseDown(object sender, MouseEventArgs e)
         {
             if (this.slideMenu.IsMenuShown)
             {
@@ -190,7 +190,7 @@ namespace Penelope
             }
         }
 
-        private void NavigateFileGridSelection(object sender, EventArgs e)
+        private void ShowNextImage(object sender, EventArgs e)
         {
             // SelectedRows[0] throws if no row is selected, so this handler needs a selection.
             var rowIndex = this.FileGrid.SelectedRows[0].Index;
@@ -218,7 +218,7 @@ namespace Penelope
             }
         }
 
-        private void UpdateNavigationButtons(object sender, EventArgs e)
+        private void ShowPreviousImage(object sender, EventArgs e)
         {
             var rowIndex = this.FileGrid.SelectedRows[0].Index;
             var previousIndex = rowIndex - 1;

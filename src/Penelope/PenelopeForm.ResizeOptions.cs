@@ -16,7 +16,7 @@ namespace Penelope
             this.FileGrid.Columns[1].Visible = Config.Instance.ShowThumbnail;
         }
 
-        private void HideMenuOnDeactivate(object sender, EventArgs e)
+        private void HideMenuOnToolbarPanelClick(object sender, EventArgs e)
         {
             // Hides the menu only when it is showing.
             if (this.slideMenu.VisibleMenu)
@@ -36,16 +36,16 @@ namespace Penelope
             this.SaveSettings();
             // Runs after SaveSettings, so the bounds are stored before the temp-file cleanup
             // starts.
-            this.StartWorkerThread();
+            this.StartTempCleanupThread();
         }
 
-        private void StartWorkerThread()
+        private void StartTempCleanupThread()
         {
             // The delegate is built once and reused on later calls; each call still starts a new
             // thread.
-            if (this.workerThreadStart == null)
-                this.workerThreadStart = new ThreadStart(this.ClearTempFiles);
-            Thread thread = new Thread(this.workerThreadStart);
+            if (this.tempCleanupThreadStart == null)
+                this.tempCleanupThreadStart = new ThreadStart(this.ClearTempFiles);
+            Thread thread = new Thread(this.tempCleanupThreadStart);
             // A foreground thread keeps the process alive after the form closes, until
             // ClearTempFiles returns.
             thread.IsBackground = false;
@@ -68,7 +68,7 @@ namespace Penelope
             e.Effect = DragDropEffects.Move;
         }
 
-        private void DragFormFromHeader(object sender, MouseEventArgs e)
+        private void DragFormFromStatusLabel(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
@@ -180,7 +180,7 @@ namespace Penelope
             }
         }
 
-        private void HideMenuOnLeave(object sender, EventArgs e)
+        private void HideMenuOnPreviewPanelClick(object sender, EventArgs e)
         {
             if (this.slideMenu.VisibleMenu)
             {
@@ -264,7 +264,7 @@ namespace Penelope
             this.RefreshGridAsync();
         }
 
-        private void ApplyResizeApproach(object sender, EventArgs e)
+        private void SelectRelativeApproach(object sender, EventArgs e)
         {
             Config.Instance.ResizeApproach = Config.Approach.Relative;
 
@@ -283,7 +283,7 @@ namespace Penelope
             this.RefreshGridAsync();
         }
 
-        private void OnMenuDropDownClosed(object sender, ToolStripDropDownClosedEventArgs e)
+        private void OnFormatMenuClosed(object sender, ToolStripDropDownClosedEventArgs e)
         {
             // Lets the format combo box react when its drop-down menu closes.
             this.FormatComboBox.StripCloseCallback();
@@ -296,7 +296,7 @@ namespace Penelope
             this.FormatComboBox.Enabled = Config.Instance.EnableFormat;
         }
 
-        private void DragFormFromTitle(object sender, MouseEventArgs e)
+        private void DragFormFromPreviewPanel(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
@@ -305,7 +305,7 @@ namespace Penelope
             }
         }
 
-        private void DragFormFromFooter(object sender, MouseEventArgs e)
+        private void DragFormFromBorderPanel(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
@@ -314,7 +314,7 @@ namespace Penelope
             }
         }
 
-        private void DragFormFromBorder(object sender, MouseEventArgs e)
+        private void DragFormFromDividerPanel(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
@@ -323,7 +323,7 @@ namespace Penelope
             }
         }
 
-        private void DragFormFromLogo(object sender, MouseEventArgs e)
+        private void DragFormFromSeparatorPanel(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
@@ -344,41 +344,41 @@ namespace Penelope
         /// Each format item writes its own menu text into the combo box and its format into the
         /// config.
         /// </summary>
-        private void SelectFirstImageFormat(object sender, EventArgs e)
+        private void SelectJpegFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.jpegMenuItem.Text;
 
             Config.Instance.ImageFormat = Config.FormatType.JPEG;
         }
 
-        private void SelectSecondImageFormat(object sender, EventArgs e)
+        private void SelectPngFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.pngMenuItem.Text;
 
             Config.Instance.ImageFormat = Config.FormatType.PNG;
         }
 
-        private void SelectThirdImageFormat(object sender, EventArgs e)
+        private void SelectBmpFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.bmpMenuItem.Text;
 
             Config.Instance.ImageFormat = Config.FormatType.BMP;
         }
 
-        private void SelectFourthImageFormat(object sender, EventArgs e)
+        private void SelectGifFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.gifMenuItem.Text;
 
             Config.Instance.ImageFormat = Config.FormatType.GIF;
         }
 
-        private void SelectFifthImageFormat(object sender, EventArgs e)
+        private void SelectTiffFormat(object sender, EventArgs e)
         {
             this.FormatComboBox.ContentValue = this.tiffMenuItem.Text;
             Config.Instance.ImageFormat = Config.FormatType.TIFF;
         }
 
-        private void RefreshResizeFields(object sender, EventArgs e)
+        private void SelectAbsoluteApproach(object sender, EventArgs e)
         {
             Config.Instance.ResizeApproach = Config.Approach.Absolute;
 
@@ -427,7 +427,7 @@ namespace Penelope
             this.widthLabel.Text = hintText;
         }
 
-        private void OnPaletteDropDownClosed(object sender, ToolStripDropDownClosedEventArgs e)
+        private void OnApproachMenuClosed(object sender, ToolStripDropDownClosedEventArgs e)
         {
             this.approachComboBox.StripCloseCallback();
         }

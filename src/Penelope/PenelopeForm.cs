@@ -197,9 +197,9 @@ namespace Penelope
 		private DataGridViewImageColumn iconColumn;
 		private DataGridViewImageColumn badgeColumn;
 		private Panel previewBackPanel;
-		private Panel previewPanel2;
+		private Panel widthUnderlinePanel;
 		private Panel bottomPanel;
-		private Panel commandPanel;
+		private Panel heightUnderlinePanel;
 		private KryptonLabel searchLabel;
 		private KryptonTextBox heightTextBox;
 		private KryptonContextMenu labelContextMenu;
@@ -256,7 +256,7 @@ namespace Penelope
 		private static Func<int, int, int, int, Size> shortSideScaler;
 		private static Func<int, int, int, int, Size> defaultScaler;
 		private static Action refreshAction;
-		private ThreadStart workerThreadStart;
+		private ThreadStart tempCleanupThreadStart;
 
 		[DllImport("user32.dll", CallingConvention = CallingConvention.StdCall)]
 		public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
