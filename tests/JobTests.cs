@@ -143,7 +143,7 @@ namespace Penelope.Tests
 				Ui.Click(form, "imageToggleButton");
 				Ui.Until(() => !button.ToggleSecondaryImage);
 				Assert.StartsWith("0 files: ", Ui.Get<ToolStripItem>(form, "fileStatusLabel").Text);
-				Assert.True(Directory.GetFiles(Ui.Get<string>(form, "lastPath")).Length < 20);
+				Assert.True(Directory.GetFiles(Ui.Get<string>(form, "outputFolder")).Length < 20);
 			});
 		}
 

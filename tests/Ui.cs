@@ -131,7 +131,7 @@ namespace Penelope.Tests
 			var button = Get<VXNImageButton>(form, "imageToggleButton");
 			Click(form, "imageToggleButton");
 			Until(() => !button.ToggleSecondaryImage);
-			return Get<string>(form, "lastPath");
+			return Get<string>(form, "outputFolder");
 		}
 
 		/// <summary>Waits until the first row's target size is width x height.</summary>

@@ -70,7 +70,7 @@ namespace Penelope
         private gTrackBar.gTrackBar optimizationFactorSlider;
         private KryptonLabel optimizeLabel2;
         private KryptonLabel optimizeLabel3;
-        private KryptonLabel maxFactorLabel;
+        private KryptonLabel defaultFactorLabel;
         private VXNFramework.Controls.FormBasis.Checkbox.VXNCheckBox lossyModeCheckBox;
         private Panel webpPanel;
         private gTrackBar.gTrackBar webpQualitySlider;
@@ -121,8 +121,8 @@ namespace Penelope
         private KryptonContextMenuItem presetFormatItem5;
         private KryptonContextMenuItem presetFormatItem6;
         /// <summary>
-        /// Index of the page last passed to ShowPanel. It starts at the int default until the first
-        /// navigation.
+        /// Index of the page last passed to ShowPanel. It starts at the panel manager's start
+        /// position.
         /// </summary>
         private int currentPanel;
 
@@ -197,10 +197,10 @@ namespace Penelope
             this.SetCurrentPanel(panel);
         }
 
-        private void UpdateInterlaceOptions(bool enabled)
+        private void UpdateInterlaceOptions(bool wpfAlgorithm)
         {
-            this.progressiveCheckBox.Enabled = (enabled ? 1 : 0) == ConstantTable.aat(5);
-            this.pngInterlacedCheckBox.Enabled = enabled;
+            this.progressiveCheckBox.Enabled = (wpfAlgorithm ? 1 : 0) == ConstantTable.aat(5);
+            this.pngInterlacedCheckBox.Enabled = wpfAlgorithm;
         }
 
         public void PanelShown()
@@ -425,9 +425,9 @@ namespace Penelope
         private void OnOptimizationFactorChanged(object sender, EventArgs e)
         {
             Config.Instance.OptimizationFactor = this.optimizationFactorSlider.Value;
-            // The warning label is visible only while the stored factor equals this one table
-            // constant. Any other value hides it.
-            this.maxFactorLabel.Visible = Config.Instance.OptimizationFactor == ConstantTable.aat(15);
+            // The label is visible only while the stored factor is the default one. Any other
+            // value hides it.
+            this.defaultFactorLabel.Visible = Config.Instance.OptimizationFactor == ConstantTable.aat(15);
         }
 
         private void OnLossyModeChanged(object sender, EventArgs e)
@@ -645,7 +645,7 @@ namespace Penelope
             this.optimizeLabel1 = new KryptonLabel();
             this.resizeAlgorithmComboBox = new VXNFramework.Controls.FormBasis.ComboBox.VXNComboBox();
             this.optimizationFactorSlider = new gTrackBar.gTrackBar();
-            this.maxFactorLabel = new KryptonLabel();
+            this.defaultFactorLabel = new KryptonLabel();
             this.extraPanel = new Panel();
             this.extraHeaderPanel = new Panel();
             this.extraHeaderPicture = new PictureBox();
@@ -1501,7 +1501,7 @@ namespace Penelope
             this.optimizePanel.Controls.Add(this.optimizeLabel2);
             this.optimizePanel.Controls.Add(this.resizeLabel);
             this.optimizePanel.Controls.Add(this.optimizeLabel3);
-            this.optimizePanel.Controls.Add(this.maxFactorLabel);
+            this.optimizePanel.Controls.Add(this.defaultFactorLabel);
             this.optimizePanel.Controls.Add(this.lossyModeCheckBox);
             this.optimizePanel.Controls.Add(this.autoOptimizeCheckBox);
             this.optimizePanel.Name = ResourceLoader.LookupString(15482);
@@ -1587,14 +1587,14 @@ namespace Penelope
             this.optimizationFactorSlider.ValueDivisor = (gTrackBar.gTrackBar.eValueDivisor) ConstantTable.aat(3);
             this.optimizationFactorSlider.ValueStrFormat = null;
             this.optimizationFactorSlider.ValueChanged += new gTrackBar.gTrackBar.ValueChangedEventHandler(this.OnOptimizationFactorChanged);
-            resources.ApplyResources(this.maxFactorLabel, ResourceLoader.LookupString(11010));
-            this.maxFactorLabel.Name = ResourceLoader.LookupString(11010);
-            this.maxFactorLabel.StateCommon.ShortText.Color1 = Color.DarkGray;
-            this.maxFactorLabel.StateCommon.ShortText.Font = new Font(ResourceLoader.LookupString(14902), ConstantTable.afb(8), (FontStyle) ConstantTable.aat(5), (GraphicsUnit) ConstantTable.aat(19), (byte) ConstantTable.aat(5));
-            this.toolTip.SetToolTip(this.maxFactorLabel, resources.GetString(ResourceLoader.LookupString(11022)));
-            this.maxFactorLabel.Values.ExtraText = resources.GetString(ResourceLoader.LookupString(11106));
-            this.maxFactorLabel.Values.ImageTransparentColor = (Color) resources.GetObject(ResourceLoader.LookupString(11073));
-            this.maxFactorLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(11176));
+            resources.ApplyResources(this.defaultFactorLabel, ResourceLoader.LookupString(11010));
+            this.defaultFactorLabel.Name = ResourceLoader.LookupString(11010);
+            this.defaultFactorLabel.StateCommon.ShortText.Color1 = Color.DarkGray;
+            this.defaultFactorLabel.StateCommon.ShortText.Font = new Font(ResourceLoader.LookupString(14902), ConstantTable.afb(8), (FontStyle) ConstantTable.aat(5), (GraphicsUnit) ConstantTable.aat(19), (byte) ConstantTable.aat(5));
+            this.toolTip.SetToolTip(this.defaultFactorLabel, resources.GetString(ResourceLoader.LookupString(11022)));
+            this.defaultFactorLabel.Values.ExtraText = resources.GetString(ResourceLoader.LookupString(11106));
+            this.defaultFactorLabel.Values.ImageTransparentColor = (Color) resources.GetObject(ResourceLoader.LookupString(11073));
+            this.defaultFactorLabel.Values.Text = resources.GetString(ResourceLoader.LookupString(11176));
             resources.ApplyResources(this.extraPanel, ResourceLoader.LookupString(11136));
             this.extraPanel.BackColor = Color.FromArgb(ConstantTable.aat(68), ConstantTable.aat(69), ConstantTable.aat(44));
             this.extraPanel.Controls.Add(this.extraHeaderPanel);

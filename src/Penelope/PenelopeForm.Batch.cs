@@ -68,26 +68,26 @@ namespace Penelope
                 handler.row = i;
                 // Unboxing requires the cell to hold a bool; unchecked rows are not queued and are
                 // marked done at once.
-                if ((bool) handler.row.Cells[DataColumn].Value)
+                if ((bool) handler.row.Cells[SELECTED].Value)
                 {
                     var path = (String) handler.row.Cells[Link].Value;
                     var extension = Path.GetExtension(path).ToUpper();
                     if (autoRename)
                     {
-                        // Only extensions accepted by MatchesStartupMode keep the row's Output
+                        // Only extensions accepted by IsFileOnlyExtension keep the row's Output
                         // value; every other file gets a null FullPath.
-                        if (this.MatchesStartupMode(extension))
+                        if (this.IsFileOnlyExtension(extension))
                             items.Enqueue(new FileItem
                             {
                                 Name = path,
                                 FullPath = (String) handler.row.Cells[Output].Value,
-                                Size = handler.row.Index
+                                RowIndex = handler.row.Index
                             });
                         else
                             items.Enqueue(new FileItem
                             {
                                 Name = path,
-                                Size = handler.row.Index,
+                                RowIndex = handler.row.Index,
                                 FullPath = null
                             });
                     }
@@ -96,24 +96,24 @@ namespace Penelope
                         var baseName = Path.GetFileNameWithoutExtension(path).ToUpper();
                         // True when an earlier checked row had the same base name, e.g. "a.png"
                         // then "A.jpg"; only the first occurrence is recorded.
-                        var hash = usedFileName.Contains(baseName);
-                        if (this.MatchesStartupMode(extension))
+                        var isDuplicateName = usedFileName.Contains(baseName);
+                        if (this.IsFileOnlyExtension(extension))
                             items.Enqueue(new FileItem
                             {
                                 Name = path,
                                 FullPath = (String) handler.row.Cells[Output].Value,
-                                Size = handler.row.Index,
-                                IsFolder = hash
+                                RowIndex = handler.row.Index,
+                                HasDuplicateName = isDuplicateName
                             });
                         else
                             items.Enqueue(new FileItem
                             {
                                 Name = path,
-                                Size = handler.row.Index,
-                                IsFolder = hash,
+                                RowIndex = handler.row.Index,
+                                HasDuplicateName = isDuplicateName,
                                 FullPath = null
                             });
-                        if (!hash)
+                        if (!isDuplicateName)
                             usedFileName.Add(baseName);
                     }
 
@@ -295,7 +295,7 @@ namespace Penelope
             stats.totalItems = 0;
             if (!this.isCancelRequested)
                 foreach (DataGridViewRow se in this.FileGrid.Rows)
-                    if ((bool) se.Cells[DataColumn].Value)
+                    if ((bool) se.Cells[SELECTED].Value)
                     {
                         // Unboxing requires these cells to hold long values; any other boxed type
                         // throws InvalidCastException.
@@ -304,12 +304,12 @@ namespace Penelope
                         stats.totalItems += 1;
                     }
 
-            // Bytes saved, e.g. 2,000,000 in and 500,000 out gives 1,500,000 and a percentValue of
+            // Kilobytes saved, e.g. 2,000 in and 500 out gives 1,500 and a percentValue of
             // 25.0.
-            stats.processedCount = stats.startValue - stats.endValue;
-            // Both operands are double, so a zero startValue yields NaN or Infinity instead of
+            stats.savedKb = stats.startValue - stats.endValue;
+            // The division is done in double, so a zero startValue yields NaN or Infinity instead of
             // throwing.
-            stats.percentValue = (double) stats.endValue / (double) stats.startValue * 100.0;
+            stats.percentValue = (double) stats.endValue / stats.startValue * 100.0;
             VXNAsync.Invoker(this, stats.UpdateProgress);
         }
 
@@ -340,14 +340,14 @@ namespace Penelope
                     return;
                 }
 
-                var approach = Config.Instance.KeepAspectRatio;
+                var keepAspectRatio = Config.Instance.KeepAspectRatio;
                 //###  リサイズ元・先を求める
-                var isNormal = Config.Instance.ResizeApproach == Config.Approach.Absolute;
-                var isResize = Config.Instance.EnableResize;
-                // trans_mode is assigned only in Normal mode and is called only when Normal mode
+                var isAbsolute = Config.Instance.ResizeApproach == Config.Approach.Absolute;
+                var resizeEnabled = Config.Instance.EnableResize;
+                // trans_mode is assigned only in absolute mode and is called only when absolute mode
                 // keeps the aspect ratio.
                 trans_mode = null;
-                if (isNormal)
+                if (isAbsolute)
                 {
                     switch (Config.Instance.PredefinedSideBase)
                     {
@@ -392,38 +392,38 @@ namespace Penelope
                     var rowHeight = (int) holder.Row.Cells[WORK_HEIGHT].Value;
                     // The target starts as the row's current size, so with resizing disabled the
                     // cells receive the original dimensions.
-                    writer.Index = rowWidth;
-                    writer.Total = rowHeight;
+                    writer.TargetWidth = rowWidth;
+                    writer.TargetHeight = rowHeight;
 
-                    if (isResize)
+                    if (resizeEnabled)
                     {
-                        if (isNormal)
+                        if (isAbsolute)
                         {
-                            if (approach)
+                            if (keepAspectRatio)
                             {
                                 var size = trans_mode(rowWidth, rowHeight, width, height);
-                                writer.Index = size.Width;
-                                writer.Total = size.Height;
+                                writer.TargetWidth = size.Width;
+                                writer.TargetHeight = size.Height;
                             }
                             else
                             {
-                                writer.Index = width;
-                                writer.Total = height;
+                                writer.TargetWidth = width;
+                                writer.TargetHeight = height;
                             }
                         }
-                        else if (approach)
+                        else if (keepAspectRatio)
                         {
                             // Percentage mode with a kept aspect ratio applies the larger of the
                             // two entries to both sides: 50 and 30 on an 800x600 row give 400x300.
                             if (width >= height)
                             {
-                                writer.Index = (int) ((double) rowWidth * (double) width / 100.0);
-                                writer.Total = (int) ((double) rowHeight * (double) width / 100.0);
+                                writer.TargetWidth = (int) ((double) rowWidth * width / 100.0);
+                                writer.TargetHeight = (int) ((double) rowHeight * width / 100.0);
                             }
                             else
                             {
-                                writer.Index = (int) ((double) rowWidth * (double) height / 100.0);
-                                writer.Total = (int) ((double) rowHeight * (double) height / 100.0);
+                                writer.TargetWidth = (int) ((double) rowWidth * height / 100.0);
+                                writer.TargetHeight = (int) ((double) rowHeight * height / 100.0);
                             }
                         }
                         else
@@ -431,8 +431,8 @@ namespace Penelope
                             // Without a kept aspect ratio each side uses its own percentage: 50
                             // and 30 on 800x600 give 400x180; casts truncate, so 333 at 50% gives
                             // 166.
-                            writer.Index = (int) ((double) rowWidth * (double) width / 100.0);
-                            writer.Total = (int) ((double) rowHeight * (double) height / 100.0);
+                            writer.TargetWidth = (int) ((double) rowWidth * width / 100.0);
+                            writer.TargetHeight = (int) ((double) rowHeight * height / 100.0);
                         }
                     }
 

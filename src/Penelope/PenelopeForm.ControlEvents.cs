@@ -306,7 +306,7 @@ namespace Penelope
 
         private void ApplyPreviewSize(object sender, EventArgs e)
         {
-            // The auto-preview switch is turned off before the opacity is recomputed. Otherwise
+            // The transparency switch is turned off before the opacity is recomputed. Otherwise
             // the 0.85 applied while the switch is on could remain.
             transparencySwitch.Status = false;
             ApplyTransparency();
@@ -437,7 +437,7 @@ namespace Penelope
         private void RestoreHeightLabelColor(object sender, EventArgs e)
         {
             if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
-                heightLabel.StateCommon.ShortText.Color1 = alternatePanelColor;
+                heightLabel.StateCommon.ShortText.Color1 = labelTextColor;
         }
 
         private void HighlightWidthLabel(object sender, EventArgs e)
@@ -449,7 +449,7 @@ namespace Penelope
         private void RestoreWidthLabelColor(object sender, EventArgs e)
         {
             if (Config.Instance.ResizeApproach == Config.Approach.Absolute && resizeCheckBox.Checked)
-                widthLabel.StateCommon.ShortText.Color1 = alternatePanelColor;
+                widthLabel.StateCommon.ShortText.Color1 = labelTextColor;
         }
 
         private void ShowWidthLabelMenu(object sender, EventArgs e)
@@ -474,7 +474,7 @@ namespace Penelope
 
         private void SelectUhd4kPreset(object sender, EventArgs e)
         {
-            // Always selects UHD4K, whichever preset item raised the event.
+            // Selects UHD4K.
             Config.Instance.ImagePresetSize = Config.PresetSize.UHD4K;
 
             // These assignments go through the TextChanged handlers, which validate, store and

@@ -9,18 +9,14 @@ namespace Penelope
 	public partial class PenelopeForm : KryptonForm
 	{
 		#region 列番号
-		// Indices into FileGrid.Columns; each also names the pageTable column of the same number.
-		private const int DataColumn = 0;
+		// Indices into FileGrid.Columns.
+		private const int SELECTED = 0;
 		private const int WORK_SIZE = 6;
 		private const int END_SIZE = 7;
 		private const int Output = 8;
 		private const int Link = 13;
 		private const int WORK_WIDTH = 15;
 		private const int WORK_HEIGHT = 16;
-		private const int PrimaryColumnIndex = Link;
-		private const int RowColumnIndex = WORK_WIDTH;
-		private const int ColumnColumnIndex = WORK_HEIGHT;
-		private const int RelativePathColumnIndex = Output;
 
 		private enum AppColumnIndexList
 		{
@@ -42,8 +38,7 @@ namespace Penelope
 
 			public void ScrollToSelectedRow()
 			{
-				// FileItem.Size carries the row index of the item about to be converted.
-				int rowIndex = processEvent.Item.Size;
+				int rowIndex = processEvent.Item.RowIndex;
 				owner.FileGrid.ClearSelection();
 				owner.FileGrid.Rows[rowIndex].Selected = true;
 				owner.FileGrid.FirstDisplayedScrollingRowIndex = rowIndex;
@@ -56,39 +51,39 @@ namespace Penelope
 			public int rowIndex;
 
 			/// <summary>The source file is gone: nothing is saved for the row.</summary>
-			public void ApplyRowStyle()
+			public void MarkSourceMissing()
 			{
-				owner.FileGrid.Rows[rowIndex].DefaultCellStyle = owner.cautionCellStyle;
+				owner.FileGrid.Rows[rowIndex].DefaultCellStyle = owner.missingSourceCellStyle;
 				owner.FileGrid[END_SIZE, rowIndex].Value = 0;
 			}
 
 			/// <summary>The row is being converted.</summary>
-			public void ApplyHighlightStyle()
+			public void MarkConverting()
 			{
-				owner.FileGrid.Rows[rowIndex].DefaultCellStyle = owner.warningCellStyle;
+				owner.FileGrid.Rows[rowIndex].DefaultCellStyle = owner.convertingCellStyle;
 			}
 
 			/// <summary>The converted file is being optimised.</summary>
-			public void ApplyDimStyle()
+			public void MarkOptimizing()
 			{
-				owner.FileGrid.Rows[rowIndex].DefaultCellStyle = owner.disabledCellStyle;
+				owner.FileGrid.Rows[rowIndex].DefaultCellStyle = owner.optimizingCellStyle;
 			}
 		}
 
 		private sealed class CellValueUpdater
 		{
-			public CopyContext rowUpdater;
+			public CopyContext rowContext;
 			public long sizeBytes;
 			public string fileName;
 
 			public void UpdateSizeCell()
 			{
-				DataGridViewRow row = rowUpdater.owner.FileGrid.Rows[rowUpdater.rowIndex];
+				DataGridViewRow row = rowContext.owner.FileGrid.Rows[rowContext.rowIndex];
 				// Kilobytes, like the source size in WORK_SIZE, so the batch totals add like with like.
 				row.Cells[END_SIZE].Value = sizeBytes / ConstantTable.aat(10);
 				row.Cells[ConstantTable.aat(9)].Value = fileName;
 				row.Cells[ConstantTable.aat(9)].Style = null;
-				row.DefaultCellStyle = rowUpdater.owner.plainCellStyle;
+				row.DefaultCellStyle = rowContext.owner.plainCellStyle;
 			}
 		}
 
@@ -105,7 +100,7 @@ namespace Penelope
 
 			public void SetPendingStatus()
 			{
-				row.DefaultCellStyle = owner.headerCellStyle;
+				row.DefaultCellStyle = owner.pendingCellStyle;
 				row.Cells[ConstantTable.aat(9)].Value = Language.WAITING;
 			}
 
@@ -123,13 +118,13 @@ namespace Penelope
 			public long startValue;
 			public long endValue;
 			public int totalItems;
-			public long processedCount;
+			public long savedKb;
 			public double percentValue;
 
 			public void UpdateProgress()
 			{
 				owner.fileStatusLabel.Text = string.Format("{0} files: {1:#,0} KB -> {2:#,0} KB, {3:#,0} KB saved ({4:0.0}%), {5:0.0} s",
-					totalItems, startValue, endValue, processedCount, percentValue, owner.elapsedTimer.ElapsedMilliseconds / 1000.0);
+					totalItems, startValue, endValue, savedKb, percentValue, owner.elapsedTimer.ElapsedMilliseconds / 1000.0);
 				owner.imageToggleButton.ToggleSecondaryImage = false;
 				owner.SetControlsEnabled(true);
 			}

@@ -1053,7 +1053,7 @@ namespace Penelope
             this.keepAspectCheckBox.HighlightColor = System.Drawing.Color.FromArgb(ConstantTable.aat(23), ConstantTable.aat(24), ConstantTable.aat(25));
             this.keepAspectCheckBox.Name = ResourceLoader.LookupString(7543);
             this.hintToolTip.SetToolTip(this.keepAspectCheckBox, resources.GetString(ResourceLoader.LookupString(7489)));
-            this.keepAspectCheckBox.CheckStatusChanged += new System.EventHandler(this.ApplyResizeSettings);
+            this.keepAspectCheckBox.CheckStatusChanged += new System.EventHandler(this.OnKeepAspectChanged);
             // 
             // bottomPanel
             // 

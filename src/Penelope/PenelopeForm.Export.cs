@@ -25,18 +25,18 @@ namespace Penelope
             if (Config.Instance.SavetoDesktop)
             {
                 // 固定
-                lastPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "変換済み画像");
+                outputFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "変換済み画像");
 
                 if (!Config.Instance.OverwriteDirectory)
                 {
                     // The fixed name is passed through DirectoryDupReName before the existence
                     // check, so the check and the creation apply to the returned name.
-                    lastPath = VXNFileUtil.DirectoryDupReName(this.lastPath);
+                    outputFolder = VXNFileUtil.DirectoryDupReName(this.outputFolder);
                 }
 
-                if (!Directory.Exists(this.lastPath))
+                if (!Directory.Exists(this.outputFolder))
                 {
-                    Directory.CreateDirectory(this.lastPath);
+                    Directory.CreateDirectory(this.outputFolder);
                 }
             }
             else
@@ -50,7 +50,7 @@ namespace Penelope
                     return;
                 }
 
-                lastPath = dialog.FileName;
+                outputFolder = dialog.FileName;
             }
 
             // ゲージ設定
@@ -75,8 +75,8 @@ namespace Penelope
 
         /// <summary>
         /// Returns how many items may run at once. There are two separate tables, one used while
-        /// IsAlternateMode() is true and one otherwise. The count argument matters only in the first,
-        /// for output format 1.
+        /// IsAlternateMode() is true and one otherwise. The count argument matters only in the
+        /// first, for output format 1.
         /// </summary>
         private int CalculateParallelism(int count)
         {
@@ -210,14 +210,13 @@ namespace Penelope
             // to that row, so a bad file never throws out of this method.
             CopyContext bag = new CopyContext();
             bag.owner = this;
-            // cell.Size serves as the row index for every grid read and row style update below.
-            bag.rowIndex = cell.Size;
+            bag.rowIndex = cell.RowIndex;
             string reserved = null;
 
             try
             {
                 CellValueUpdater updater = new CellValueUpdater();
-                updater.rowUpdater = bag;
+                updater.rowContext = bag;
 
                 // A null FullPath falls back to Name.
                 string source = cell.FullPath ?? cell.Name;
@@ -230,16 +229,16 @@ namespace Penelope
                 // reserved.
                 if (!File.Exists(source))
                 {
-                    VXNAsync.Invoker(this, new Action(bag.ApplyRowStyle));
+                    VXNAsync.Invoker(this, new Action(bag.MarkSourceMissing));
                     return;
                 }
 
-                VXNAsync.Invoker(this, new Action(bag.ApplyHighlightStyle));
+                VXNAsync.Invoker(this, new Action(bag.MarkConverting));
 
                 // The direct (int) casts need the cells to hold boxed ints; anything else throws
                 // and is written to the row as an error.
-                int firstColumnValue = (int)this.FileGrid[ConstantTable.aat(13), bag.rowIndex].Value;
-                int secondColumnValue = (int)this.FileGrid[ConstantTable.aat(14), bag.rowIndex].Value;
+                int targetWidth = (int)this.FileGrid[ConstantTable.aat(13), bag.rowIndex].Value;
+                int targetHeight = (int)this.FileGrid[ConstantTable.aat(14), bag.rowIndex].Value;
 
                 if (autoRename)
                 {
@@ -248,12 +247,12 @@ namespace Penelope
                     lock (this.namelock)
                     {
                         int number = this.fileNameCounter++;
-                        variable = Path.Combine(this.lastPath, number.ToString(ResourceLoader.LookupString(8580)));
+                        variable = Path.Combine(this.outputFolder, number.ToString(ResourceLoader.LookupString(8580)));
                     }
                 }
                 else
                 {
-                    variable = Path.Combine(this.lastPath, Path.GetFileName(nowdir));
+                    variable = Path.Combine(this.outputFolder, Path.GetFileName(nowdir));
                 }
 
                 // The comparisons below are OrdinalIgnoreCase, so upper-casing does not affect
@@ -377,14 +376,14 @@ namespace Penelope
                 // ファイルを置き換えるかどうかを判定
                 if (!autoRename)
                 {
-                    if (cell.IsFolder)
+                    if (cell.HasDuplicateName)
                     {
                         var directory = Path.GetDirectoryName(variable);
                         var filename = Path.GetFileNameWithoutExtension(variable);
                         var extension2 = Path.GetExtension(variable);
                         var path = variable;
 
-                        // For folder items this tries numbered suffixes from 1 and keeps the first
+                        // For a repeated base name this tries numbered suffixes from 1 and keeps the first
                         // path not on disk. If every one exists, the last tried path is used
                         // anyway.
                         for (int num = 1; num < ConstantTable.aat(84); num += 1)
@@ -413,11 +412,11 @@ namespace Penelope
                 // ScaleMode values below 3 go to the WPF save path, all others to GDI.
                 if (ScaleMode < 3)
                 {
-                    this.SaveWpfImage(source, variable, firstColumnValue, secondColumnValue, conFormat, bag.rowIndex, beforeFileFormat);
+                    this.SaveWpfImage(source, variable, targetWidth, targetHeight, conFormat, bag.rowIndex, beforeFileFormat);
                 }
                 else
                 {
-                    this.SaveGdiImage(source, variable, firstColumnValue, secondColumnValue, conFormat, bag.rowIndex, beforeFileFormat);
+                    this.SaveGdiImage(source, variable, targetWidth, targetHeight, conFormat, bag.rowIndex, beforeFileFormat);
                 }
 
                 long before = 0;
@@ -427,7 +426,7 @@ namespace Penelope
 
                 if (autoOptimize)
                 {
-                    VXNAsync.Invoker(this, new Action(bag.ApplyDimStyle));
+                    VXNAsync.Invoker(this, new Action(bag.MarkOptimizing));
 
                     // The size before compression is read from the file just written, so it
                     // reflects the converted output, not the source.

@@ -164,12 +164,12 @@ namespace Penelope
         private void ProcessDroppedPaths(string[] Data)
         {
             DroppedPaths innerData = new DroppedPaths();
-            innerData.PagePaths = Data;
+            innerData.Paths = Data;
             innerData.Form = this;
             // The details panel is hidden as soon as paths arrive, before loading finishes.
             // ClearFileList shows it again.
             this.detailsPanel.Visible = false;
-            VXNAsync.AsyncExecuter(new Action(innerData.LoadPages));
+            VXNAsync.AsyncExecuter(new Action(innerData.LoadPaths));
         }
 
         /// <summary>
@@ -199,9 +199,9 @@ namespace Penelope
                 }
                 return;
             }
-            // messageLog holds every path already listed, so dropping the same file twice adds
+            // listedPaths holds every path already listed, so dropping the same file twice adds
             // only one row. ClearFileList clears it.
-            if (this.messageLog.Contains(Target))
+            if (this.listedPaths.Contains(Target))
                 return;
 
             string
@@ -219,9 +219,9 @@ namespace Penelope
                 modelDisp = "", formatDisp = "";
             string ApertureStep = null;
             string filePathDisp = null;
-            // Files matching the startup mode are listed without being opened, with the "[ファイル]"
+            // Files with such an extension are listed without being opened, with the "[ファイル]"
             // label and 0×0 size.
-            if (this.MatchesStartupMode(extForm))
+            if (this.IsFileOnlyExtension(extForm))
             {
                 DimensionDescription = "[ファイル]";
                 makeDisp = "";
@@ -233,7 +233,7 @@ namespace Penelope
             {
                 using (var ImageSize = VXNImageLoader.FastImageReadFromFileWoClone(Target))
                 {
-                    // An unreadable image adds no row and is not recorded in messageLog, so a
+                    // An unreadable image adds no row and is not recorded in listedPaths, so a
                     // later drop tries it again.
                     if (ImageSize == null) return;
 
@@ -292,10 +292,10 @@ namespace Penelope
             row[14] = ImageHeight;
             row[15] = ImageWidth;
             row[16] = ImageHeight;
-            row[17] = defaultImage;
+            row[17] = placeholderThumbnail;
             row[18] = filePathDisp;
             readedItem.Add(row);
-            this.messageLog.Add(Target);
+            this.listedPaths.Add(Target);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace Penelope
         private void ClearFileList(object sender, EventArgs e)
         {
             this.pageTable.Rows.Clear();
-            this.messageLog.Clear();
+            this.listedPaths.Clear();
             this.rowCounter = 0;
             // This sets the same cancel flag as the toggle button.
             this.isCancelRequested = true;
@@ -354,7 +354,7 @@ namespace Penelope
             this.detailsPanel.Visible = true;
             this.pieGraph.Reset();
             this.SetStatusText(this.footerText);
-            this.ShowStatusMessage(Properties.Message.GetMessageOne());
+            this.ShowStatusMessage(Properties.Message.GetClearedMessage());
         }
 
         /// <summary>
@@ -410,11 +410,11 @@ namespace Penelope
         /// </summary>
         private void PlayStartupAnimation(object sender, EventArgs e)
         {
-            MenuAnimationState animation = new MenuAnimationState();
+            IntroAnimation animation = new IntroAnimation();
             animation.Form = this;
             int interval = 100;
             animation.StoryBoard = new VXNStoryBoard();
-            ClickState click = new ClickState();
+            DiameterAnimation click = new DiameterAnimation();
             click.Animator = animation;
             // The steps run in order: wait 500, set the diameter, wait 100, animate toward 100,
             // then show the first and second buttons 100 apart. That is 800 before the second
@@ -425,9 +425,9 @@ namespace Penelope
             animation.StoryBoard.AddInterval(interval);
             animation.StoryBoard.Add(new Action(click.AnimateDiameter));
             animation.StoryBoard.AddInterval(interval);
-            animation.StoryBoard.Add(new Action(animation.ShowFirstButton));
+            animation.StoryBoard.Add(new Action(animation.ShowExportButton));
             animation.StoryBoard.AddInterval(interval);
-            animation.StoryBoard.Add(new Action(animation.ShowSecondButton));
+            animation.StoryBoard.Add(new Action(animation.ShowClearButton));
             animation.StoryBoard.PlayWithDispose();
             // Processor count and form setup are started through AsyncExecuter once the storyboard
             // has been started.

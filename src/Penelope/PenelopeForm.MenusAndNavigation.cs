@@ -159,9 +159,9 @@ namespace Penelope
                 context.Path = (String)this.FileGrid.Rows[i].Cells[(int)AppColumnIndexList.FilePath].Value;
                 ext = Path.GetExtension(context.Path).ToUpper();
 
-                // For extensions matched by MatchesStartupMode, the file loaded is the one in the
+                // For extensions matched by IsFileOnlyExtension, the file loaded is the one in the
                 // FileFormatPath column, not the path shown in the FilePath column.
-                if (this.MatchesStartupMode(ext))
+                if (this.IsFileOnlyExtension(ext))
                 {
                     context.Path = (String)this.FileGrid.Rows[i].Cells[(int)AppColumnIndexList.FileFormatPath].Value;
                 }

@@ -106,10 +106,10 @@ namespace Penelope
                 if (e.RowIndex < 0)
                     return;
 
-                loader.FilePath = (string)FileGrid.Rows[e.RowIndex].Cells[PenelopeForm.PrimaryColumnIndex].Value;
+                loader.FilePath = (string)FileGrid.Rows[e.RowIndex].Cells[Link].Value;
                 extension = System.IO.Path.GetExtension(loader.FilePath).ToUpper();
-                width = (int)FileGrid.Rows[e.RowIndex].Cells[PenelopeForm.RowColumnIndex].Value;
-                height = (int)FileGrid.Rows[e.RowIndex].Cells[PenelopeForm.ColumnColumnIndex].Value;
+                width = (int)FileGrid.Rows[e.RowIndex].Cells[WORK_WIDTH].Value;
+                height = (int)FileGrid.Rows[e.RowIndex].Cells[WORK_HEIGHT].Value;
 
                 // A row with both sizes at zero is not previewed.
                 if (width == 0 && height == 0)
@@ -117,9 +117,9 @@ namespace Penelope
 
                 // For these extensions the preview loads the file from the relative-path column
                 // instead.
-                if (this.MatchesStartupMode(extension))
+                if (this.IsFileOnlyExtension(extension))
                 {
-                    loader.FilePath = (string)FileGrid.Rows[e.RowIndex].Cells[PenelopeForm.RelativePathColumnIndex].Value;
+                    loader.FilePath = (string)FileGrid.Rows[e.RowIndex].Cells[Output].Value;
                 }
 
                 if (File.Exists(loader.FilePath) == false)
@@ -202,7 +202,7 @@ namespace Penelope
 
         private void UpdateResizeControls(object sender, EventArgs e)
         {
-            // The resizeCheckBox box switches resizing as a whole and every control that depends
+            // The resize check box switches resizing as a whole and every control that depends
             // on it.
             Config.Instance.EnableResize = this.resizeCheckBox.Checked;
 
@@ -232,7 +232,7 @@ namespace Penelope
             this.RefreshGridAsync();
         }
 
-        private void ApplyResizeSettings(object sender, EventArgs e)
+        private void OnKeepAspectChanged(object sender, EventArgs e)
         {
             Config.Instance.KeepAspectRatio = this.keepAspectCheckBox.Checked;
 

@@ -218,8 +218,8 @@ namespace Penelope
         {
             public string Name;
             public string FullPath;
-            public int Size;
-            public bool IsFolder;
+            public int RowIndex;
+            public bool HasDuplicateName;
         }
     }
 }

@@ -262,8 +262,8 @@ namespace Penelope
 
         private void ToggleAlternateMode()
         {
-            // This flips the menu state, and the check below reads the value just set: opening
-            // applies the alternate theme and closing restores the base one.
+            // This flips the alternate mode, and the check below reads the value just set: turning
+            // it on applies the alternate theme and turning it off restores the base one.
             SetAlternateMode(!IsAlternateMode());
 
             if (IsAlternateMode())
@@ -276,7 +276,7 @@ namespace Penelope
             {
                 this.TextExtra = "";
                 BurstTheme(Color.FromArgb(ConstantTable.aat(1), ConstantTable.aat(82), ConstantTable.aat(83)));
-                // Closing returns the frame to baseFrameColor.
+                // Turning it off returns the frame to baseFrameColor.
                 FrameColor(this.baseFrameColor);
             }
         }

@@ -46,7 +46,7 @@ namespace Penelope
             lossyMode = false;
             gifInterlace = false;
             compressionParams = new InteligentControl.IntParam();
-            defaultImage = Properties.Resources.GetBitmap20();
+            placeholderThumbnail = Properties.Resources.GetBitmap20();
         }
 
         #region Initializer
@@ -67,33 +67,33 @@ namespace Penelope
             {
                 this.slideMenu.HideMenu2();
             });
-            VXNSlideMenuItem menu1 = new VXNSlideMenuItem()
+            VXNSlideMenuItem settingsItem = new VXNSlideMenuItem()
             {
                 Name = "Menu1",
                 ItemType = ItemType.Custom,
                 Control = this.menuPanel
             };
-            adder.FirstItem = menu1;
-            VXNSlideMenuItem itm = new VXNSlideMenuItem();
-            itm.Name = "About";
-            itm.Text = "バージョン情報";
-            itm.ItemType = ItemType.MenuItem;
-            itm.action = new Action(CheckForUpdates);
-            adder.SecondItem = itm;
-            VXNSlideMenuItem itm2 = new VXNSlideMenuItem();
-            itm2.Name = "Exit";
-            itm2.Text = Message.GetMessageThree();
-            itm2.ItemType = ItemType.MenuItem;
-            itm2.action = new Action(ExitApplication);
-            adder.ThirdItem = itm2;
-            // The first menu item is added whatever the version check below returns.
-            VXNAsync.Invoker(this, adder.AddFirstItem);
+            adder.SettingsItem = settingsItem;
+            VXNSlideMenuItem aboutItem = new VXNSlideMenuItem();
+            aboutItem.Name = "About";
+            aboutItem.Text = "バージョン情報";
+            aboutItem.ItemType = ItemType.MenuItem;
+            aboutItem.action = new Action(CheckForUpdates);
+            adder.AboutItem = aboutItem;
+            VXNSlideMenuItem exitItem = new VXNSlideMenuItem();
+            exitItem.Name = "Exit";
+            exitItem.Text = Message.GetExitText();
+            exitItem.ItemType = ItemType.MenuItem;
+            exitItem.action = new Action(ExitApplication);
+            adder.ExitItem = exitItem;
+            // The settings item is added whatever the version check below returns.
+            VXNAsync.Invoker(this, adder.AddSettingsItem);
             // The production service is queried only when the resolved language equals
             // CultureText.LocalizedText, otherwise the developer one. The remaining menu items are
             // added only when no update is needed.
             if (VXNVersionCheckManagerEx.IsNeedVersionUp(VXNVersionCheckManagerEx.GetServerVersion(nowVersion, (CultureText.ResolveLanguageText().Equals(CultureText.LocalizedText) ? DomainManager.GetDomain(DomainListOf.PenelopeVersionCheck, AccessType.Production) : DomainManager.GetDomain(DomainListOf.PenelopeVersionCheck, AccessType.Developer)))))
             {
-                MessageBox.Show(Message.GetMessageTwo(),
+                MessageBox.Show(Message.GetUpdateMessage(),
                         Message.NoticeCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // This always opens the production address, even when the check above used the
                 // developer domain.
@@ -103,7 +103,7 @@ namespace Penelope
             }
             else
             {
-                VXNAsync.Invoker(this, adder.AddMenuItems);
+                VXNAsync.Invoker(this, adder.AddAboutAndExitItems);
             }
         }
 
@@ -127,7 +127,7 @@ namespace Penelope
             VersionResponse vr = VXNVersionCheckManagerEx.GetServerVersion(nowVersion, (CultureText.ResolveLanguageText().Equals(CultureText.LocalizedText) ? DomainManager.GetDomain(DomainListOf.PenelopeVersionCheck, AccessType.Production) : DomainManager.GetDomain(DomainListOf.PenelopeVersionCheck, AccessType.Developer)));
             if (VXNVersionCheckManagerEx.IsNeedVersionUp(vr))
             {
-                MessageBox.Show(Message.GetMessageTwo(),
+                MessageBox.Show(Message.GetUpdateMessage(),
                         Message.NoticeCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 VXNAsync.AsyncURLAccessor(DomainManager.GetDomain(DomainListOf.PenelopeVersionCheck, AccessType.Production));
                 Application.Exit();

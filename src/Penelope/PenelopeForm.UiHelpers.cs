@@ -65,16 +65,16 @@ namespace Penelope
 		private sealed class DroppedPaths
 		{
 			public PenelopeForm Form;
-			public string[] PagePaths;
+			public string[] Paths;
 
 			/// <summary>
 			///     パスを読み込みテーブルに登録
 			/// </summary>
-			public void LoadPages()
+			public void LoadPaths()
 			{
 				var populator = new GridPopulator();
 				populator.Loader = this;
-				Form.SetStatusText( Form.helpText );
+				Form.SetStatusText( Form.loadingText );
 				VXNAsync.Invoker( Form , ShowLoading );
 				populator.Timer = new Stopwatch();
 				populator.Timer.Start();
@@ -82,7 +82,7 @@ namespace Penelope
 
 				// Rows are gathered here, off the UI thread, and handed to the grid in one
 				// marshalled call, so the grid is not touched per file.
-				foreach ( var path in PagePaths )
+				foreach ( var path in Paths )
 				{
 					Form.CollectImageInfo( path , ref populator.Rows );
 				}
@@ -90,7 +90,7 @@ namespace Penelope
 				VXNAsync.Invoker( Form , populator.FillGrid );
 
 				Form.pieGraph.LoadingAnimationAbort();
-				Form.pieGraph.PieBackColor = Form.hoverColor;
+				Form.pieGraph.PieBackColor = Form.pieBackColor;
 				Form.RefreshGridAsync();
 				GC.Collect();
 			}
@@ -174,25 +174,25 @@ namespace Penelope
 		private sealed class CellWriter
 		{
 			public RowHolder Holder;
-			public int Index;
-			public int Total;
+			public int TargetWidth;
+			public int TargetHeight;
 
 			/// <summary>
-			///     進捗をセルに書き込む
+			///     目標サイズをセルに書き込む
 			/// </summary>
 			public void FillCells()
 			{
-				Holder.Row.Cells[ ConstantTable.aat( 13 ) ].Value = Index;
-				Holder.Row.Cells[ ConstantTable.aat( 14 ) ].Value = Total;
-				// The raw index and total are stored in their own cells and also joined into one
+				Holder.Row.Cells[ ConstantTable.aat( 13 ) ].Value = TargetWidth;
+				Holder.Row.Cells[ ConstantTable.aat( 14 ) ].Value = TargetHeight;
+				// The target width and height are stored in their own cells and also joined into one
 				// display string.
-				Holder.Row.Cells[ ConstantTable.aat( 15 ) ].Value = Index.ToString( ResourceLoader.LookupString( 8905 ) ) + ResourceLoader.LookupString( 9009 ) + Total.ToString( ResourceLoader.LookupString( 8905 ) );
+				Holder.Row.Cells[ ConstantTable.aat( 15 ) ].Value = TargetWidth.ToString( ResourceLoader.LookupString( 8905 ) ) + ResourceLoader.LookupString( 9009 ) + TargetHeight.ToString( ResourceLoader.LookupString( 8905 ) );
 			}
 		}
 		#endregion
 
 		#region Pie Progress
-		private sealed class MenuAnimationState
+		private sealed class IntroAnimation
 		{
 			public VXNStoryBoard StoryBoard;
 			public PenelopeForm Form;
@@ -204,22 +204,22 @@ namespace Penelope
 				Form.pieGraph.ShowBackDiameter( StoryBoard.CallbackHandler );
 			}
 
-			public void ShowFirstButton()
+			public void ShowExportButton()
 			{
-				VXNAsync.Invoker( Form , ShowFirstControl );
+				VXNAsync.Invoker( Form , RevealExportButton );
 				StoryBoard.CallbackHandler();
 			}
 
-			public void ShowSecondButton()
+			public void ShowClearButton()
 			{
-				VXNAsync.Invoker( Form , ShowSecondControl );
+				VXNAsync.Invoker( Form , RevealClearButton );
 				StoryBoard.CallbackHandler();
 			}
 
 			/// <summary>
 			///     Pie Progress UI の有効化
 			/// </summary>
-			private void ShowFirstControl()
+			private void RevealExportButton()
 			{
 				Form.imageToggleButton.Visible = true;
 				// The button is shown but stays disabled until FillGrid finds rows.
@@ -229,16 +229,16 @@ namespace Penelope
 			/// <summary>
 			///     Pie Progress UI の有効化
 			/// </summary>
-			private void ShowSecondControl()
+			private void RevealClearButton()
 			{
 				Form.clearButton.Visible = true;
 				Form.clearButton.EnabledButton = false;
 			}
 		}
 
-		private sealed class ClickState
+		private sealed class DiameterAnimation
 		{
-			public MenuAnimationState Animator;
+			public IntroAnimation Animator;
 			public int TargetDiameter;
 
 			/// <summary>
@@ -275,23 +275,23 @@ namespace Penelope
 		#region Sub Menu
 		private sealed class MenuItemAdder
 		{
-			public VXNSlideMenuItem FirstItem;
-			public VXNSlideMenuItem SecondItem;
-			public VXNSlideMenuItem ThirdItem;
+			public VXNSlideMenuItem SettingsItem;
+			public VXNSlideMenuItem AboutItem;
+			public VXNSlideMenuItem ExitItem;
 			public PenelopeForm Form;
 
-			public void AddFirstItem()
+			public void AddSettingsItem()
 			{
-				Form.slideMenu.AddItem( FirstItem );
+				Form.slideMenu.AddItem( SettingsItem );
 			}
 
-			public void AddMenuItems()
+			public void AddAboutAndExitItems()
 			{
-				// The second item is added only when auto scroll is on; the third item is always
+				// The About item is added only when showAboutItem is on; the Exit item is always
 				// added after it.
-				if ( Form.isAutoScroll ) Form.slideMenu.AddItem( SecondItem );
+				if ( Form.showAboutItem ) Form.slideMenu.AddItem( AboutItem );
 
-				Form.slideMenu.AddItem( ThirdItem );
+				Form.slideMenu.AddItem( ExitItem );
 			}
 		}
 		#endregion

@@ -32,10 +32,10 @@ namespace Penelope
 	public partial class PenelopeForm : KryptonForm
 	{
 		private DataGridViewCellStyle plainCellStyle;
-		private DataGridViewCellStyle warningCellStyle;
-		private DataGridViewCellStyle cautionCellStyle;
+		private DataGridViewCellStyle convertingCellStyle;
+		private DataGridViewCellStyle missingSourceCellStyle;
 		private DataGridViewCellStyle errorCellStyle;
-		private DataGridViewCellStyle disabledCellStyle;
+		private DataGridViewCellStyle optimizingCellStyle;
 		private MenuPanel menuPanel;
 		private object processLock;
 		private bool isActive;
@@ -44,14 +44,14 @@ namespace Penelope
 		private volatile bool isCancelRequested;
 		private string welcomeText;
 		private string errorText;
-		private string helpText;
+		private string loadingText;
 		private string successText;
 		private string warningText;
 		private string footerText;
 		private string exitText;
 		private Color accentColor;
 		private Color borderColor;
-		private Color hoverColor;
+		private Color pieBackColor;
 		private List<string> recentItems;
 		/// <summary>
 		/// volatile makes each read and write visible across threads. It does not make ++ or any
@@ -65,7 +65,7 @@ namespace Penelope
 		private volatile int completedItems;
 		private VXNParallelProcessor<FileItem> parallelProcessor;
 		private int ScaleMode;
-		private string lastPath;
+		private string outputFolder;
 		/// <summary>
 		/// These fields are static, so every instance of the form shares one copy of them.
 		/// </summary>
@@ -90,18 +90,18 @@ namespace Penelope
 		private static bool lossyMode;
 		private static bool gifInterlace;
 		public object namelock;
-		private DataGridViewCellStyle headerCellStyle;
+		private DataGridViewCellStyle pendingCellStyle;
 		private static IntParam compressionParams;
 		private object syncRoot;
 		private EncoderParameters EncoderParameters;
 		private ImageCodecInfo ImageCodec;
 		private object renderLock;
 		private object cacheLock;
-		private static Image defaultImage;
-		private List<string> messageLog;
+		private static Image placeholderThumbnail;
+		private List<string> listedPaths;
 		private int processorCount;
-		private bool isAutoScroll = true;
-		private Color alternatePanelColor;
+		private bool showAboutItem = true;
+		private Color labelTextColor;
 		private int rowCounter;
 		private IContainer componentContainer;
 		private StatusStrip statusStrip;
@@ -276,14 +276,14 @@ namespace Penelope
 			this.baseFrameColor = Color.FromArgb(ConstantTable.GetInt(23), ConstantTable.GetInt(24), ConstantTable.GetInt(25));
 			this.welcomeText = Resources.GetStringResource05();
 			this.errorText = Resources.GetStringResource04();
-			this.helpText = Resources.GetStringResource01();
+			this.loadingText = Resources.GetStringResource01();
 			this.successText = Resources.GetStringResource03();
 			this.warningText = Resources.GetStringResource02();
 			this.footerText = Resources.GetStringResource06();
 			this.exitText = Resources.GetStringResource07();
 			this.accentColor = Color.FromArgb(ConstantTable.GetInt(26), ConstantTable.GetInt(28), ConstantTable.GetInt(30));
 			this.borderColor = Color.FromArgb(ConstantTable.GetInt(23), ConstantTable.GetInt(24), ConstantTable.GetInt(25));
-			this.hoverColor = Color.FromArgb(ConstantTable.GetInt(32), ConstantTable.GetInt(33), ConstantTable.GetInt(35));
+			this.pieBackColor = Color.FromArgb(ConstantTable.GetInt(32), ConstantTable.GetInt(33), ConstantTable.GetInt(35));
 			this.recentItems = new List<string>();
 			this.elapsedTimer = new Stopwatch();
 			// The argument sets only the initial capacity; the stack still grows past it.
@@ -298,9 +298,9 @@ namespace Penelope
 			this.ImageCodec = VXNImageUtil.GetEncoderInfo(ResourceLoader.LookupString(14570));
 			this.renderLock = new object();
 			this.cacheLock = new object();
-			this.messageLog = new List<string>();
+			this.listedPaths = new List<string>();
 			this.processorCount = ConstantTable.GetInt(20);
-			this.alternatePanelColor = Color.FromArgb(ConstantTable.GetInt(38), ConstantTable.GetInt(39), ConstantTable.GetInt(40));
+			this.labelTextColor = Color.FromArgb(ConstantTable.GetInt(38), ConstantTable.GetInt(39), ConstantTable.GetInt(40));
 			this.InitializeControls();
 
 			// These are static settings, so constructing the form changes them for the whole
@@ -325,21 +325,21 @@ namespace Penelope
 			this.clearButton.Visible = ConstantTable.GetInt(5) != 0;
 			this.pieGraph.InitialVisibled = ConstantTable.GetInt(5) != 0;
 			this.plainCellStyle = new DataGridViewCellStyle();
-			this.headerCellStyle = new DataGridViewCellStyle();
-			this.warningCellStyle = new DataGridViewCellStyle();
-			this.cautionCellStyle = new DataGridViewCellStyle();
+			this.pendingCellStyle = new DataGridViewCellStyle();
+			this.convertingCellStyle = new DataGridViewCellStyle();
+			this.missingSourceCellStyle = new DataGridViewCellStyle();
 			this.errorCellStyle = new DataGridViewCellStyle();
-			this.disabledCellStyle = new DataGridViewCellStyle();
-			this.headerCellStyle.BackColor = Color.LightGray;
-			this.headerCellStyle.ForeColor = Color.Black;
-			this.warningCellStyle.BackColor = Color.FromArgb(ConstantTable.GetInt(5), ConstantTable.GetInt(17), ConstantTable.GetInt(51));
-			this.warningCellStyle.ForeColor = Color.FromArgb(ConstantTable.GetInt(52), ConstantTable.GetInt(53), ConstantTable.GetInt(30));
-			this.cautionCellStyle.BackColor = Color.DarkOrange;
-			this.cautionCellStyle.ForeColor = Color.White;
+			this.optimizingCellStyle = new DataGridViewCellStyle();
+			this.pendingCellStyle.BackColor = Color.LightGray;
+			this.pendingCellStyle.ForeColor = Color.Black;
+			this.convertingCellStyle.BackColor = Color.FromArgb(ConstantTable.GetInt(5), ConstantTable.GetInt(17), ConstantTable.GetInt(51));
+			this.convertingCellStyle.ForeColor = Color.FromArgb(ConstantTable.GetInt(52), ConstantTable.GetInt(53), ConstantTable.GetInt(30));
+			this.missingSourceCellStyle.BackColor = Color.DarkOrange;
+			this.missingSourceCellStyle.ForeColor = Color.White;
 			this.errorCellStyle.BackColor = Color.DarkRed;
 			this.errorCellStyle.ForeColor = Color.WhiteSmoke;
-			this.disabledCellStyle.BackColor = Color.FromArgb(ConstantTable.GetInt(5), ConstantTable.GetInt(31), ConstantTable.GetInt(55));
-			this.disabledCellStyle.ForeColor = Color.FromArgb(ConstantTable.GetInt(52), ConstantTable.GetInt(53), ConstantTable.GetInt(30));
+			this.optimizingCellStyle.BackColor = Color.FromArgb(ConstantTable.GetInt(5), ConstantTable.GetInt(31), ConstantTable.GetInt(55));
+			this.optimizingCellStyle.ForeColor = Color.FromArgb(ConstantTable.GetInt(52), ConstantTable.GetInt(53), ConstantTable.GetInt(30));
 
 			// The table integer is cast straight to InheritBool, the same way as the dock style
 			// above.
@@ -414,16 +414,14 @@ namespace Penelope
 			this.alternateMode = value;
 		}
 		/// <summary>
-		/// When i matches the first resource string, this returns the constant-table flag rather
-		/// than a fixed true. Otherwise it returns whether i matches the second string. A null i
-		/// matches neither, because Equals is called on the looked-up strings, so the result is
-		/// false.
+		/// Whether files with this extension are listed without being opened and read through the
+		/// path in the Output column. A null extension matches neither of the two.
 		/// </summary>
-		private bool MatchesStartupMode(string i)
+		private bool IsFileOnlyExtension(string extension)
 		{
-			if (!(ResourceLoader.LookupString(8538).Equals(i)))
+			if (!(ResourceLoader.LookupString(8538).Equals(extension)))
 			{
-				return ResourceLoader.LookupString(8512).Equals(i);
+				return ResourceLoader.LookupString(8512).Equals(extension);
 			}
 			return ConstantTable.GetInt(3) != 0;
 		}

@@ -25,12 +25,12 @@ namespace Penelope.Properties
             return resourceMan;
         }
 
-        internal static string GetMessageOne()
+        internal static string GetClearedMessage()
         {
             return Penelope.Properties.Message.GetResourceManager().GetString(App.Resources2.ResourceLoader.LookupString(0x2177), Penelope.Properties.Message.resourceCulture);
         }
 
-        internal static string GetMessageTwo()
+        internal static string GetUpdateMessage()
         {
             return Penelope.Properties.Message.GetResourceManager().GetString(App.Resources2.ResourceLoader.LookupString(0x217c), Penelope.Properties.Message.resourceCulture);
         }
@@ -40,7 +40,7 @@ namespace Penelope.Properties
             get { return Penelope.Properties.Message.GetResourceManager().GetString("NoticeCaption", Penelope.Properties.Message.resourceCulture); }
         }
 
-        internal static string GetMessageThree()
+        internal static string GetExitText()
         {
             return Penelope.Properties.Message.GetResourceManager().GetString(App.Resources2.ResourceLoader.LookupString(0x2165), Penelope.Properties.Message.resourceCulture);
         }
