@@ -307,7 +307,7 @@ namespace Penelope
             // Kilobytes saved, e.g. 2,000 in and 500 out gives 1,500 and a percentValue of
             // 25.0.
             stats.savedKb = stats.startValue - stats.endValue;
-            // The division is done in double, so a zero startValue yields NaN or Infinity instead of
+            // Done in double, so a zero startValue yields NaN or Infinity instead of
             // throwing.
             stats.percentValue = (double) stats.endValue / stats.startValue * 100.0;
             VXNAsync.Invoker(this, stats.UpdateProgress);
@@ -344,7 +344,7 @@ namespace Penelope
                 //###  リサイズ元・先を求める
                 var isAbsolute = Config.Instance.ResizeApproach == Config.Approach.Absolute;
                 var resizeEnabled = Config.Instance.EnableResize;
-                // trans_mode is assigned only in absolute mode and is called only when absolute mode
+                // trans_mode is set only in absolute mode and is called only when absolute mode
                 // keeps the aspect ratio.
                 trans_mode = null;
                 if (isAbsolute)

@@ -267,7 +267,7 @@ namespace Penelope
         }
 
         /// <summary>
-        /// Writes the last size stored by OnEditorSizeChanged into the current row. For 800x600, column 5
+        /// Writes the size last stored by OnEditorSizeChanged into the row. For 800x600, column 5
         /// gets "Domain:   800x600", column 17 gets 800 and column 18 gets 600.
         /// </summary>
         private void SaveSizeToGrid()

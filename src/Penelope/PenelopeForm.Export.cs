@@ -383,7 +383,7 @@ namespace Penelope
                         var extension2 = Path.GetExtension(variable);
                         var path = variable;
 
-                        // For a repeated base name this tries numbered suffixes from 1 and keeps the first
+                        // For a repeated name it tries numbered suffixes from 1 and keeps the first
                         // path not on disk. If every one exists, the last tried path is used
                         // anyway.
                         for (int num = 1; num < ConstantTable.aat(84); num += 1)

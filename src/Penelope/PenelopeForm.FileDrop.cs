@@ -75,7 +75,7 @@ namespace Penelope
                 if (webpAutoFilter)
                     Prog.StartInfo.Arguments += "-forceJpeg ";
                 Prog.StartInfo.Arguments += "-ExportSmall ";
-                // Both paths are quoted so spaces survive. With Photo, index 3 and only webpAutoFilter
+                // Both paths are quoted so spaces survive. With Photo, index 3, only webpAutoFilter
                 // set, the arguments are ` Photo 3 -forceJpeg -ExportSmall  "src" "temp" `.
                 Prog.StartInfo.Arguments += " \"" + source + "\"";
                 Prog.StartInfo.Arguments += " \"" + temp + "\" ";
@@ -219,7 +219,7 @@ namespace Penelope
                 modelDisp = "", formatDisp = "";
             string ApertureStep = null;
             string filePathDisp = null;
-            // Files with such an extension are listed without being opened, with the "[ファイル]"
+            // Such files are listed without being opened, with the "[ファイル]"
             // label and 0×0 size.
             if (this.IsFileOnlyExtension(extForm))
             {

@@ -166,7 +166,7 @@ namespace Penelope
                     context.Path = (String)this.FileGrid.Rows[i].Cells[(int)AppColumnIndexList.FileFormatPath].Value;
                 }
 
-                // A missing file returns before the row index is set or previewApplyButton is disabled,
+                // A missing file returns before the row index is set or the apply button disabled,
                 // so the form keeps its previous state.
                 if (false == File.Exists(context.Path))
                 {
