@@ -268,6 +268,9 @@ namespace Penelope.Tests
 			Ui.Run(form =>
 			{
 				var border = Ui.Get<KryptonPalette>(form, "palette").FormStyles.FormCommon.StateActive.Border;
+				Control bar = Ui.Get<Control>(form, "bottomPanel"), box = Ui.Get<Control>(form, "resizeCheckBox"), caption = Ui.Get<Control>(form, "widthLabel");
+				Color back = bar.BackColor, text = box.ForeColor;
+				Assert.Equal(text, caption.ForeColor);
 				foreach (Keys key in sequence.Skip(1))
 					Ui.Call(form, "ProcessCmdKey", new Message(), key);
 				Assert.Equal("", form.TextExtra);
@@ -275,10 +278,13 @@ namespace Penelope.Tests
 					Ui.Call(form, "ProcessCmdKey", new Message(), key);
 				Assert.Equal("8519", form.TextExtra);
 				Assert.Equal(Color.FromArgb(200, 0, 30), border.Color1);
+				Assert.Equal(ColorTheme.DarkTheme.ForeColor, box.ForeColor);
+				Assert.Equal(box.ForeColor, caption.ForeColor);
 				foreach (Keys key in sequence)
 					Ui.Call(form, "ProcessCmdKey", new Message(), key);
 				Assert.Equal("", form.TextExtra);
 				Assert.Equal(Color.FromArgb(0, 122, 204), border.Color1);
+				Assert.Equal(new[] { back, text, text }, new[] { bar.BackColor, box.ForeColor, caption.ForeColor });
 			});
 		}
 

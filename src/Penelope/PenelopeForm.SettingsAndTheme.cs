@@ -269,13 +269,13 @@ namespace Penelope
             if (IsAlternateMode())
             {
                 this.TextExtra = ResourceLoader.LookupString(8519);
-                BurstTheme(Color.FromArgb(ConstantTable.aat(79), ConstantTable.aat(80), 37));
+                ChromeColor(Color.FromArgb(ConstantTable.aat(79), ConstantTable.aat(80), 37), ColorTheme.DarkTheme.ForeColor, ColorTheme.DarkTheme.IsLightColor);
                 FrameColor(Color.FromArgb(ConstantTable.aat(81), 0, ConstantTable.aat(1)));
             }
             else
             {
                 this.TextExtra = "";
-                BurstTheme(Color.FromArgb(ConstantTable.aat(1), ConstantTable.aat(82), ConstantTable.aat(83)));
+                ResetTheme();
                 // Turning it off returns the frame to baseFrameColor.
                 FrameColor(this.baseFrameColor);
             }

@@ -493,6 +493,11 @@ namespace Penelope
 			this.widthTextBox.StateCommon.Back.Color1 = chromeColor;
 			this.bottomPanel.BackColor = chromeColor;
 			this.StateCommon.Header.Content.ShortText.Color1 = textColor;
+			this.widthLabel.StateCommon.ShortText.Color1 = textColor;
+			this.heightLabel.StateCommon.ShortText.Color1 = textColor;
+			this.sizeLabel.StateCommon.ShortText.Color1 = textColor;
+			this.infoLabel.StateCommon.ShortText.Color1 = textColor;
+			this.labelTextColor = textColor;
 			this.ResumeLayout();
 		}
 	}

@@ -1,6 +1,8 @@
-// Stand-in for the Krypton toolkit: a palette that holds the values assigned to it; nothing is rendered from it.
+// Stand-in for the Krypton toolkit: a palette that holds the values assigned to it; nothing is rendered from it,
+// but a new panel colour repaints the open forms, whose panels take it.
 using System.ComponentModel;
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
 {
@@ -80,7 +82,15 @@ namespace ComponentFactory.Krypton.Toolkit
 
 	public class PalettePanelStyle
 	{
-		public PaletteBack StateCommon { get; } = new PaletteBack(null);
+		public PaletteBack StateCommon { get; } = new PaletteBack(() => { foreach (Form form in Application.OpenForms) Repaint(form); });
+
+		/// <summary>Mono's Invalidate(true) reaches only the direct children, so each level is invalidated here.</summary>
+		private static void Repaint(Control control)
+		{
+			control.Invalidate();
+			foreach (Control child in control.Controls)
+				Repaint(child);
+		}
 	}
 
 	/// <summary>Tool strip colours; the grip, menu and strip groups share one flat set.</summary>
